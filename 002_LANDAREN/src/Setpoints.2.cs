@@ -525,13 +525,12 @@ namespace LANDAREN
                     groupBox_ActivacionR1FT.Visible = true;
                     groupBox_RetR1FT.Visible = true;
                     groupBox_ColR1FT.Visible = true;
-                    groupBox_ModoActR1.Visible = true;
+                    groupBox_ModoActR1FT.Visible = true;
                     groupBox_TipoSalR1FT.Visible = true;
                 }
-            // The value is read once in non-total form here, but the total branch below still cuts
-            // it into 5 + 4 characters, so it must hold at least nine characters whenever the
-            // total code is "1".
-            VALSP1 = t.getValorSPn(configs, 84, false);
+            // The value is read in total form (nine characters) when the total code is "1", as
+            // the total branch below cuts it into 5 + 4 characters.
+            VALSP1 = t.getValorSPn(configs, 84, t.getCOMPSP1(configs) == "1");
             PROCTOTSP1 = t.getCOMPSP1(configs);
             HILOSP1 = t.getHILOSP1(configs);
             SALRETSP1 = t.getRETHYSP1(configs);
@@ -743,7 +742,7 @@ namespace LANDAREN
                 groupBox_ActivacionR1FT.Visible = false;
                 groupBox_RetR1FT.Visible = false;
                 groupBox_ColR1FT.Visible = false;
-                groupBox_ModoActR1.Visible = false;
+                groupBox_ModoActR1FT.Visible = false;
                 groupBox_TipoSalR1FT.Visible = false;
             }
         }
@@ -762,7 +761,7 @@ namespace LANDAREN
                 groupBox_R2FTProcTot.Visible = true;
                 groupBox_ActivacionR2FT.Visible = true;
                 groupBox_RetR2FT.Visible = true;
-                groupBox_ModoActR2.Visible = true;
+                groupBox_ModoActR2FT.Visible = true;
                 groupBox_TipoSalR2FT.Visible = true;
                 groupBox_ColR2FT.Visible = true;
             }
@@ -782,7 +781,7 @@ namespace LANDAREN
             // Relay 2 uses value offset 92, delay/hysteresis offset 121 and pulse offset 138; each
             // relay reads its own fixed offsets, so copying a block to another relay means
             // changing all of them.
-            VALSP2 = t.getValorSPn(configs, 92, false);
+            VALSP2 = t.getValorSPn(configs, 92, t.getCOMPSP2(configs) == "1");
             PROCTOTSP2 = t.getCOMPSP2(configs);
             HILOSP2 = t.getHILOSP2(configs);
             SALRETSP2 = t.getRETHYSP2(configs);
@@ -983,7 +982,7 @@ namespace LANDAREN
                 groupBox_ActivacionR2FT.Visible = false;
                 groupBox_RetR2FT.Visible = false;
                 groupBox_ColR2FT.Visible = false;
-                groupBox_ModoActR2.Visible = false;
+                groupBox_ModoActR2FT.Visible = false;
                 groupBox_TipoSalR2FT.Visible = false;
             }
         }

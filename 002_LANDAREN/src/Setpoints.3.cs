@@ -1574,7 +1574,7 @@ namespace LANDAREN
             // 
             resources.ApplyResources(this.maskedTextBox_ValPulseR1FT, "maskedTextBox_ValPulseR1FT");
             this.maskedTextBox_ValPulseR1FT.Name = "maskedTextBox_ValPulseR1FT";
-            this.maskedTextBox_ValPulseR1FT.MouseDown += new System.Windows.Forms.MouseEventHandler(this.maskedTextBox_ValPulseR4_MouseDown);
+            this.maskedTextBox_ValPulseR1FT.MouseDown += new System.Windows.Forms.MouseEventHandler(this.maskedTextBox_ValPulseR1FT_MouseDown);
             this.maskedTextBox_ValPulseR1FT.Validated += new System.EventHandler(this.maskedTextBox_ValPulseR1FT_Validated);
             // 
             // radioButton_R1FTLatch
@@ -1921,7 +1921,7 @@ namespace LANDAREN
             this.radioButton_R2FTM5.Name = "radioButton_R2FTM5";
             this.radioButton_R2FTM5.TabStop = true;
             this.radioButton_R2FTM5.UseVisualStyleBackColor = true;
-            this.radioButton_R2FTM5.CheckedChanged += new System.EventHandler(this.radioButton_R3FTM5_CheckedChanged);
+            this.radioButton_R2FTM5.CheckedChanged += new System.EventHandler(this.radioButton_R2FTM5_CheckedChanged);
             // 
             // radioButton_R2FTM4
             // 
@@ -2552,7 +2552,7 @@ namespace LANDAREN
             this.radioButton_R4FTM5.Name = "radioButton_R4FTM5";
             this.radioButton_R4FTM5.TabStop = true;
             this.radioButton_R4FTM5.UseVisualStyleBackColor = true;
-            this.radioButton_R4FTM5.Validated += new System.EventHandler(this.radioButton_R4FTM5_CheckedChanged);
+            this.radioButton_R4FTM5.CheckedChanged += new System.EventHandler(this.radioButton_R4FTM5_CheckedChanged);
             // 
             // radioButton_R4FTM4
             // 
@@ -2560,7 +2560,7 @@ namespace LANDAREN
             this.radioButton_R4FTM4.Name = "radioButton_R4FTM4";
             this.radioButton_R4FTM4.TabStop = true;
             this.radioButton_R4FTM4.UseVisualStyleBackColor = true;
-            this.radioButton_R4FTM4.Validated += new System.EventHandler(this.radioButton_R4FTM4_CheckedChanged);
+            this.radioButton_R4FTM4.CheckedChanged += new System.EventHandler(this.radioButton_R4FTM4_CheckedChanged);
             // 
             // radioButton_R4FTM3
             // 
@@ -2568,7 +2568,7 @@ namespace LANDAREN
             this.radioButton_R4FTM3.Name = "radioButton_R4FTM3";
             this.radioButton_R4FTM3.TabStop = true;
             this.radioButton_R4FTM3.UseVisualStyleBackColor = true;
-            this.radioButton_R4FTM3.Validated += new System.EventHandler(this.radioButton_R4FTM3_CheckedChanged);
+            this.radioButton_R4FTM3.CheckedChanged += new System.EventHandler(this.radioButton_R4FTM3_CheckedChanged);
             // 
             // radioButton_R4FTM2
             // 
@@ -2576,7 +2576,7 @@ namespace LANDAREN
             this.radioButton_R4FTM2.Name = "radioButton_R4FTM2";
             this.radioButton_R4FTM2.TabStop = true;
             this.radioButton_R4FTM2.UseVisualStyleBackColor = true;
-            this.radioButton_R4FTM2.Validated += new System.EventHandler(this.radioButton_R4FTM2_CheckedChanged);
+            this.radioButton_R4FTM2.CheckedChanged += new System.EventHandler(this.radioButton_R4FTM2_CheckedChanged);
             // 
             // radioButton_R4FTM1
             // 
@@ -2584,7 +2584,7 @@ namespace LANDAREN
             this.radioButton_R4FTM1.Name = "radioButton_R4FTM1";
             this.radioButton_R4FTM1.TabStop = true;
             this.radioButton_R4FTM1.UseVisualStyleBackColor = true;
-            this.radioButton_R4FTM1.Validated += new System.EventHandler(this.radioButton_R4FTM1_CheckedChanged);
+            this.radioButton_R4FTM1.CheckedChanged += new System.EventHandler(this.radioButton_R4FTM1_CheckedChanged);
             // 
             // groupBox_ColR4FT
             // 
@@ -2678,7 +2678,7 @@ namespace LANDAREN
             this.radioButton_R4FTLO2.Name = "radioButton_R4FTLO2";
             this.radioButton_R4FTLO2.TabStop = true;
             this.radioButton_R4FTLO2.UseVisualStyleBackColor = true;
-            this.radioButton_R4FTLO2.Validated += new System.EventHandler(this.radioButton_R4FTLO2_CheckedChanged);
+            this.radioButton_R4FTLO2.CheckedChanged += new System.EventHandler(this.radioButton_R4FTLO2_CheckedChanged);
             // 
             // radioButton_R4FTLO
             // 
@@ -2686,7 +2686,7 @@ namespace LANDAREN
             this.radioButton_R4FTLO.Name = "radioButton_R4FTLO";
             this.radioButton_R4FTLO.TabStop = true;
             this.radioButton_R4FTLO.UseVisualStyleBackColor = true;
-            this.radioButton_R4FTLO.Validated += new System.EventHandler(this.radioButton_R3FTLO_CheckedChanged);
+            this.radioButton_R4FTLO.CheckedChanged += new System.EventHandler(this.radioButton_R4FTLO_CheckedChanged);
             // 
             // radioButton_R4FTHI
             // 
@@ -2694,7 +2694,7 @@ namespace LANDAREN
             this.radioButton_R4FTHI.Name = "radioButton_R4FTHI";
             this.radioButton_R4FTHI.TabStop = true;
             this.radioButton_R4FTHI.UseVisualStyleBackColor = true;
-            this.radioButton_R4FTHI.Validated += new System.EventHandler(this.radioButton_R4FTHI_CheckedChanged);
+            this.radioButton_R4FTHI.CheckedChanged += new System.EventHandler(this.radioButton_R4FTHI_CheckedChanged);
             // 
             // groupBox_R4FTProcTot
             // 
