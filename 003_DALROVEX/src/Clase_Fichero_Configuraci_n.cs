@@ -435,12 +435,6 @@ namespace DALROVEX
            
             impValSP2 = Ut.FormataPantallaString(valorSP2, puntoDecimalDisplay);           
             if (cadONOFFSP2 == "0") { impSP2 = "OFF"; } else { impSP2 = "ON"; }
-            // This overwrites the formatted value from two lines above with the raw 5-byte string,
-            // with a dot inserted at 6 minus the decimal count. For example, with 2 decimals the
-            // dot goes at index 4, which needs a string at least 4 characters long; Insert throws
-            // if the index is past the end. A decimal count above 6 gives a negative index and
-            // also throws.
-            impValSP2 = valorSP2.Insert(6 - puntoDecimalDisplay, ".");
 
             if (cadHILOSP2 == "0") { impModoSP2 = "HI"; } else { impModoSP2 = "LO"; }
             if (cadACTSP2 == "1") { impValRHSP2 = Ut.FormataPantallaString_Ret(cadValorRHSP2); impRHSP2 = "Retardo"; }
@@ -478,7 +472,6 @@ namespace DALROVEX
             
             impValSP3 = Ut.FormataPantallaString(valorSP3, puntoDecimalDisplay);
             if (cadONOFFSP3 == "0") { impSP3 = "OFF"; } else { impSP3 = "ON"; }
-            impValSP3 = valorSP3.Insert(6 - puntoDecimalDisplay, ".");
             if (cadHILOSP3 == "0") { impModoSP3 = "HI"; } else { impModoSP3 = "LO"; }
             if (cadACTSP3 == "1") { impValRHSP3 = Ut.FormataPantallaString_Ret(cadValorRHSP3); impRHSP3 = "Retardo"; }
             if (cadACTSP3 == "0") { impValRHSP3 = Ut.FormataPantallaString_Hys(cadValorRHSP3, puntoDecimalDisplay); impRHSP3 = "Histéresis"; }
@@ -511,7 +504,6 @@ namespace DALROVEX
 
             impValSP4 = Ut.FormataPantallaString(valorSP4, puntoDecimalDisplay);
             if (cadONOFFSP4 == "0") { impSP4 = "OFF"; } else { impSP4 = "ON"; }
-            impValSP4 = valorSP4.Insert(6 - puntoDecimalDisplay, ".");
 
             if (cadHILOSP4 == "0") { impModoSP4 = "HI"; } else { impModoSP4 = "LO"; }
             if (cadACTSP4 == "1") { impValRHSP4 = Ut.FormataPantallaString_Ret(cadValorRHSP4); impRHSP4 = "Retardo"; }
@@ -1125,9 +1117,6 @@ namespace DALROVEX
 
             impValSP2 = Ut.FormataPantallaString(valorSP2, puntoDecimalDisplay);
             if (cadONOFFSP2 == "0") { impSP2 = "OFF"; } else { impSP2 = "ON"; }
-            // The raw value replaces the formatted one, with a dot at index 6 minus the decimal
-            // count. Insert throws when that index is past the end or negative.
-            impValSP2 = valorSP2.Insert(6 - puntoDecimalDisplay, ".");
 
             if (cadHILOSP2 == "0") { impModoSP2 = "HI"; } else { impModoSP2 = "LO"; }
             if (cadACTSP2 == "1") { impValRHSP2 = Ut.FormataPantallaString_Ret(cadValorRHSP2); impRHSP2 = "Temporisation"; }
@@ -1165,7 +1154,6 @@ namespace DALROVEX
 
             impValSP3 = Ut.FormataPantallaString(valorSP3, puntoDecimalDisplay);
             if (cadONOFFSP3 == "0") { impSP3 = "OFF"; } else { impSP3 = "ON"; }
-            impValSP3 = valorSP3.Insert(6 - puntoDecimalDisplay, ".");
             if (cadHILOSP3 == "0") { impModoSP3 = "HI"; } else { impModoSP3 = "LO"; }
             if (cadACTSP3 == "1") { impValRHSP3 = Ut.FormataPantallaString_Ret(cadValorRHSP3); impRHSP3 = "Temporisation"; }
             if (cadACTSP3 == "0") { impValRHSP3 = Ut.FormataPantallaString_Hys(cadValorRHSP3, puntoDecimalDisplay); impRHSP3 = "Hystérésis"; }
@@ -1198,7 +1186,6 @@ namespace DALROVEX
 
             impValSP4 = Ut.FormataPantallaString(valorSP4, puntoDecimalDisplay);
             if (cadONOFFSP4 == "0") { impSP4 = "OFF"; } else { impSP4 = "ON"; }
-            impValSP4 = valorSP4.Insert(6 - puntoDecimalDisplay, ".");
 
             if (cadHILOSP4 == "0") { impModoSP4 = "HI"; } else { impModoSP4 = "LO"; }
             if (cadACTSP4 == "1") { impValRHSP4 = Ut.FormataPantallaString_Ret(cadValorRHSP4); impRHSP4 = "Temporisation"; }
@@ -1794,9 +1781,6 @@ namespace DALROVEX
 
             impValSP2 = Ut.FormataPantallaString(valorSP2, puntoDecimalDisplay);
             if (cadONOFFSP2 == "0") { impSP2 = "OFF"; } else { impSP2 = "ON"; }
-            // The raw value replaces the formatted one, with a dot at index 6 minus the decimal
-            // count. Insert throws when that index is out of range.
-            impValSP2 = valorSP2.Insert(6 - puntoDecimalDisplay, ".");
 
             if (cadHILOSP2 == "0") { impModoSP2 = "HI"; } else { impModoSP2 = "LO"; }
             if (cadACTSP2 == "1") { impValRHSP2 = Ut.FormataPantallaString_Ret(cadValorRHSP2); impRHSP2 = "Delay"; }
@@ -1834,7 +1818,6 @@ namespace DALROVEX
 
             impValSP3 = Ut.FormataPantallaString(valorSP3, puntoDecimalDisplay);
             if (cadONOFFSP3 == "0") { impSP3 = "OFF"; } else { impSP3 = "ON"; }
-            impValSP3 = valorSP3.Insert(6 - puntoDecimalDisplay, ".");
             if (cadHILOSP3 == "0") { impModoSP3 = "HI"; } else { impModoSP3 = "LO"; }
             if (cadACTSP3 == "1") { impValRHSP3 = Ut.FormataPantallaString_Ret(cadValorRHSP3); impRHSP3 = "Delay"; }
             if (cadACTSP3 == "0") { impValRHSP3 = Ut.FormataPantallaString_Hys(cadValorRHSP3, puntoDecimalDisplay); impRHSP3 = "Hysteresis"; }
@@ -1867,7 +1850,6 @@ namespace DALROVEX
 
             impValSP4 = Ut.FormataPantallaString(valorSP4, puntoDecimalDisplay);
             if (cadONOFFSP4 == "0") { impSP4 = "OFF"; } else { impSP4 = "ON"; }
-            impValSP4 = valorSP4.Insert(6 - puntoDecimalDisplay, ".");
 
             if (cadHILOSP4 == "0") { impModoSP4 = "HI"; } else { impModoSP4 = "LO"; }
             if (cadACTSP4 == "1") { impValRHSP4 = Ut.FormataPantallaString_Ret(cadValorRHSP4); impRHSP4 = "Delay"; }
@@ -2259,15 +2241,11 @@ namespace DALROVEX
 
                 if (objSaveFileDialog.ShowDialog() == DialogResult.OK && objSaveFileDialog.FileName.Length > 0)
                 {
-                    // Removing every ".doc" first, then appending it once, stops the extension
-                    // being doubled. It also strips ".doc" from the middle of a path, so
-                    // "a.docs\\x.doc" becomes "as\\x.doc".
-                    objSaveFileDialog.FileName = objSaveFileDialog.FileName.Replace(".doc", "");
-                    objSaveFileDialog.FileName = objSaveFileDialog.FileName + ".doc";
-                    RTB.SaveFile(objSaveFileDialog.FileName, RichTextBoxStreamType.RichText);
+                    // The extension chosen in the dialog (.dtl, .doc or none) is dropped, so the
+                    // sheet goes to name.doc and the data to name.dtl.
+                    string fD = Path.ChangeExtension(objSaveFileDialog.FileName, null);
+                    RTB.SaveFile(fD + ".doc", RichTextBoxStreamType.RichText);
 
-                    string fD = objSaveFileDialog.FileName;
-                    fD = fD.Replace(".doc","");
                     // The data file shares the sheet's base name with a .dtl extension.
                     // File.Create overwrites an existing file of that name.
                     System.IO.FileStream Document = File.Create(fD + ".dtl");
