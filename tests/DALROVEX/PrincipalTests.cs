@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DALROVEX.Tests
+{
+    /// <summary>
+    /// The main window's jobs through the real Principal: open a .dtl, language, exit prompt,
+    /// connect.
+    /// </summary>
+    public class PrincipalTests
+    {
+        /// <summary>
+        /// Runs the action while a timer answers every message box with the given result, closes
+        /// any other dialog the action opens, and returns the boxes' captions.
+        /// </summary>
+        static List<string> Respondiendo(DialogResult respuesta, Action accion)
+        {
+            List<string> cajas = new List<string>();
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 300 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Visible || !f.Modal) continue;
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        cajas.Add(f.Text);
+                        f.DialogResult = respuesta;
+                    }
+                    else if (!(f is Principal) && !Application.OpenForms.Cast<Form>().Any(o => o.GetType().Name == "MessageBoxForm"))
+                        f.Close();
+                }
+            };
+            t.Start();
+            try { accion(); }
+            finally { t.Stop(); t.Dispose(); }
+            return cajas;
+        }
+
+        static string Escribir_Dtl(string modelo, byte[] conf)
+        {
+            string ruta = Path.Combine(Path.GetTempPath(), "dalrovex-" + Guid.NewGuid().ToString("N") + ".dtl");
+            File.WriteAllLines(ruta, new[] { modelo, " Empresa", " 1234", " Equipo", " Descripción", BitConverter.ToString(conf) });
+            return ruta;
+        }
+
+        [Fact]
+        public void Opens_a_dtl_written_by_the_sheet_and_refuses_another_models()
+        {
+            using (Principal p = new Principal())
+            {
+                byte[] conf = Principal.Configuracion_Defecto();
+                conf[161] = (byte)':';
+                conf[145] = (byte)'2';
+                string ruta = Escribir_Dtl("Micra-M", conf);
+                Principal.Modifs_Application = true;
+                p.Abrir_Fichero(ruta);
+                Assert.Equal(conf, Principal.arrayConf);
+                Assert.Equal(ruta, Principal.Fichero_Config);
+                Assert.Equal(" 1234", Fichero_Configuración.Num_Serie);
+                Assert.False(Principal.Conectado);
+                Assert.False(Principal.Modifs_Application);
+
+                string otro = Escribir_Dtl("Micra-D", Principal.Configuracion_Defecto());
+                p.Show();
+                List<string> cajas = Respondiendo(DialogResult.OK, () => p.Abrir_Fichero(otro));
+                Assert.Equal(new[] { "Error de Fichero" }, cajas);
+                Assert.Equal(conf, Principal.arrayConf);
+                Assert.Equal(ruta, Principal.Fichero_Config);
+                File.Delete(ruta);
+                File.Delete(otro);
+            }
+        }
+
+        [Fact]
+        public void Language_change_retranslates_the_window_and_saves_it_to_the_config()
+        {
+            Assert.Contains("DALROVEX.Principal.resources", typeof(Principal).Assembly.GetManifestResourceNames());
+            using (Principal p = new Principal())
+            {
+                try
+                {
+                    Assert.Equal("Conectar", p.button_Conectar.Text);
+                    p.francesToolStripMenuItem.PerformClick();
+                    Assert.Equal("fr", Principal.Idioma);
+                    Assert.Equal("fr", Thread.CurrentThread.CurrentUICulture.Name);
+                    Assert.Equal("Connecter", p.button_Conectar.Text);
+                    Assert.Equal("Fichier", p.abrirToolStripMenuItem.OwnerItem.Text);
+                    Assert.Equal("DÉCONNECTÉ", p.label_Estado.Text);
+                    Assert.Equal("fr", ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["Idioma"].Value);
+                    p.inglesToolStripMenuItem.PerformClick();
+                    Assert.Equal("Connect", p.button_Conectar.Text);
+                    Assert.Equal("en", Principal.Idioma);
+                }
+                finally
+                {
+                    p.Cambiar_Idioma("es");
+                }
+            }
+        }
+
+        [Fact]
+        public void Exit_with_changes_asks_and_yes_opens_the_sheet_instead_of_leaving()
+        {
+            Principal p = new Principal();
+            p.Show();
+            Assert.Empty(Respondiendo(DialogResult.No, () => p.Close()));
+            Assert.True(p.IsDisposed);
+
+            p = new Principal();
+            p.Show();
+            Principal.Modifs_Application = true;
+            Form hoja = null;
+            Application.Idle += Mirar;
+            void Mirar(object s, EventArgs e) { hoja = hoja ?? Application.OpenForms.OfType<Fichero_Configuración>().FirstOrDefault(); }
+            // Yes to the exit prompt (and to the sheet's own edit question): the sheet opens, the window stays.
+            List<string> cajas = Respondiendo(DialogResult.Yes, () => p.Close());
+            Application.Idle -= Mirar;
+            Assert.Equal("Salir", cajas[0]);
+            Assert.NotNull(hoja);
+            Assert.False(p.IsDisposed);
+
+            Assert.Equal(new[] { "Salir" }, Respondiendo(DialogResult.No, () => p.Close()));
+            Assert.True(p.IsDisposed);
+        }
+    }
+}
