@@ -635,8 +635,7 @@ namespace MELRINEX
             byte2 = new string((Char)BuffConfig[n + 1], 1);
 
             // The two bytes are returned in reverse order: buffer bytes '1','2' give "21".
-            // putValPulso stores the string without swapping, so a read followed by a write swaps
-            // the pair.
+            // putValPulso stores them back the same way.
             tpulso = byte2 + byte1;
 
             return tpulso;
@@ -932,11 +931,11 @@ namespace MELRINEX
 
             byte[] arrayPulso;
 
-            // Stored in string order; see getTPulsoSPn for the reversed read.
+            // Stored in reverse order, as getTPulsoSPn reads it.
             arrayPulso = UtilsBuffer.StrToByteArray(valorPulsoSPn);
 
-            Principal.arrayConf[numbyte_ini] = arrayPulso[0];
-            Principal.arrayConf[numbyte_ini + 1] = arrayPulso[1];
+            Principal.arrayConf[numbyte_ini] = arrayPulso[1];
+            Principal.arrayConf[numbyte_ini + 1] = arrayPulso[0];
 
         }
 
