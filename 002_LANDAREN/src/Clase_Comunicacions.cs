@@ -136,7 +136,7 @@ namespace LANDAREN
                     TipoTerm[4] = 0x54;
                     TipoTerm[5] = 0x54;
                     TipoTerm[6] = 0x03;
-                    TipoTerm[7] = 0x35;
+                    TipoTerm[7] = 0x23;
 
                     break;
 
@@ -268,7 +268,7 @@ namespace LANDAREN
                     TipoTerm[4] = 0x54;
                     TipoTerm[5] = 0x54;
                     TipoTerm[6] = 0x03;
-                    TipoTerm[7] = 0x35;
+                    TipoTerm[7] = 0x23;
 
                     break;
 
