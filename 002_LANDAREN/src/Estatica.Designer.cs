@@ -239,7 +239,7 @@ namespace LANDAREN
         private byte[] rebut_TCP_SetPoints = new byte[0];
         private byte[] rebut_TCP_Max_Min = new byte[0];
         private byte[] message_display = new byte[0];
-        private byte[] pedir_Punto_Decimal_TCP = new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x06, 0x01, 0x03, 0x00, 0x10, 0x00, 0x06 };
+        private byte[] pedir_Punto_Decimal_TCP = new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x06, 0x01, 0x03, 0x00, 0x10, 0x00, 0x01 };
         private byte[] rebut_Punto_Decimal_TCP = new byte[0];
         private byte[] Byte_ID = BitConverter.GetBytes(Clase_Comunicacions.ID);
 
@@ -972,7 +972,8 @@ namespace LANDAREN
                     rebut_Punto_Decimal_TCP = Na_Client.Write_Read(pedir_Punto_Decimal_TCP);
 
                     aDisplay_Estatico = num.ToString("D5");
-                    bDisplay_Estatico = Na_Utils.Punto_Decimal(aDisplay_Estatico, rebut_Punto_Decimal_TCP);
+                    // The decimals are the low byte of register 0x10, the last byte of the reply.
+                    bDisplay_Estatico = Na_Utils.Punto_Decimal(aDisplay_Estatico, new byte[] { rebut_Punto_Decimal_TCP[rebut_Punto_Decimal_TCP.Length - 1] });
 
                     Result = Na_Utils.Num_Tractat_Treure0(bDisplay_Estatico, num);
                 }
