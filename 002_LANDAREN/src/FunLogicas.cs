@@ -15,8 +15,8 @@ namespace LANDAREN
         private static int Flo2;
         private static int Flo3;
         /// <summary>
-        /// Fecha and SPFlog12 are never assigned here, so the put calls write whatever static value
-        /// they already hold, zero by default.
+        /// Fecha and SPFlog12 are never assigned here. Fecha is written as zero; SPFlog12 is not
+        /// written, since putSPFlog12's byte 169 is SP2's alarm colour.
         /// </summary>
         private static int Fecha;
         private static int SPFlog12;
@@ -37,11 +37,10 @@ namespace LANDAREN
             Flo1 = instancia.getFlo1(configs);
             Flo2 = instancia.getFlo2(configs);
             Flo3 = instancia.getFlo3(configs);
-            // Only the first character of the stored value is shown, so a value of 10 or more
-            // appears as its leading digit, e.g. 12 shows as "1".
-            this.comboBox_Flo1.Text = Flo1.ToString().Substring(0, 1);
-            this.comboBox_Flo2.Text = Flo2.ToString().Substring(0, 1);
-            this.comboBox_Flo3.Text = Flo3.ToString().Substring(0, 1);
+            // The whole stored value is shown, so 12 selects the list's item "12".
+            this.comboBox_Flo1.Text = Flo1.ToString();
+            this.comboBox_Flo2.Text = Flo2.ToString();
+            this.comboBox_Flo3.Text = Flo3.ToString();
 
             Thread.Sleep(10);
         }
@@ -79,7 +78,6 @@ namespace LANDAREN
             instancia.putFlo2(Flo2);
             instancia.putFlo3(Flo3);
             instancia.putFechaSINO(Fecha);
-            instancia.putSPFlog12(SPFlog12);
             // Sends Principal.arrayConf after the put calls, so the device receives the values
             // just written.
             puerto.envia_Configuracio(Principal.arrayConf);
@@ -138,7 +136,6 @@ namespace LANDAREN
                 instancia.putFlo2(Flo2);
                 instancia.putFlo3(Flo3);
                 instancia.putFechaSINO(Fecha);
-                instancia.putSPFlog12(SPFlog12);
                 Principal.Modifs_Application = true;
             }
             catch

@@ -810,27 +810,20 @@ namespace LANDAREN
         }
         public int getFlo1(byte[] BuffConfig)
         {
-            // Subtracting 48 maps an ASCII digit to its value, for example '7' (55) becomes 7.
-            // Formatting as hex and then parsing as decimal only gives the same number for 0 to 9.
-            // A byte of 58 gives "A", and Parse throws on it. A byte below 48 gives a negative
-            // int, and "{0:X}" prints that as eight hex digits, for example "FFFFFFFF", which
-            // Parse also rejects.
-            String sFlo1bytes = string.Format("{0:X}", BuffConfig[197] - 48);
-            int Flo1 = int.Parse(sFlo1bytes);          
+            // Subtracting 48 undoes putFlo1's +48, for example '7' (55) becomes 7 and 'B' (66) 18.
+            int Flo1 = BuffConfig[197] - 48;
             return Flo1;
 
         }
         public int getFlo2(byte[] BuffConfig)
         {
-            String sFlo2bytes = string.Format("{0:X}", BuffConfig[198] - 48);
-            int Flo2 =  int.Parse(sFlo2bytes);
+            int Flo2 = BuffConfig[198] - 48;
             return Flo2;
 
         }
         public int getFlo3(byte[] BuffConfig)
         {
-            String sFlo3bytes = string.Format("{0:X}", BuffConfig[199] -48);
-            int Flo3 = int.Parse(sFlo3bytes);     
+            int Flo3 = BuffConfig[199] - 48;
             return Flo3;
 
         }
