@@ -551,11 +551,13 @@ namespace LANDAREN
         }
 
         /// <summary>
-        /// For the high part only mask completeness is checked.
+        /// The high part carries the sign, so it is checked for the sign and mask completeness;
+        /// the unsigned low part only for completeness.
         /// </summary>
         private void maskedTextBox_TotHAnaHI_Validated(object sender, EventArgs e)
         {
-            if (!maskedTextBox_ValTotHAnaHI.MaskCompleted)
+            string Signe = maskedTextBox_ValTotHAnaHI.Text.Remove(1);
+            if (!maskedTextBox_ValTotHAnaHI.MaskCompleted || (Signe != "+" && Signe != "-"))
             {
                 MessageBox.Show(Clase_Var_Static.Error_en_entrada_de_Datos.Item1,
                                          Clase_Var_Static.Error_en_entrada_de_Datos.Item2,
@@ -576,8 +578,7 @@ namespace LANDAREN
 
         private void maskedTextBox_TotLAnaHI_Validated(object sender, EventArgs e)
         {
-            string Signe = maskedTextBox_ValTotLAnaHI.Text.Remove(1);
-            if (!maskedTextBox_ValTotLAnaHI.MaskCompleted || (Signe != "+" && Signe != "-"))
+            if (!maskedTextBox_ValTotLAnaHI.MaskCompleted)
             {
                 MessageBox.Show(Clase_Var_Static.Error_en_entrada_de_Datos.Item1,
                                          Clase_Var_Static.Error_en_entrada_de_Datos.Item2,
@@ -595,7 +596,8 @@ namespace LANDAREN
 
         private void maskedTextBox_TotHAnaLO_Validated(object sender, EventArgs e)
         {
-            if (!maskedTextBox_ValTotHAnaLO.MaskCompleted)
+            string Signe = maskedTextBox_ValTotHAnaLO.Text.Remove(1);
+            if (!maskedTextBox_ValTotHAnaLO.MaskCompleted || (Signe != "+" && Signe != "-"))
             {
                 MessageBox.Show(Clase_Var_Static.Error_en_entrada_de_Datos.Item1,
                                          Clase_Var_Static.Error_en_entrada_de_Datos.Item2,
@@ -613,8 +615,7 @@ namespace LANDAREN
 
         private void maskedTextBox_TotLAnaLO_Validated(object sender, EventArgs e)
         {
-            string Signe = maskedTextBox_ValTotLAnaLO.Text.Remove(1);
-            if (!maskedTextBox_ValTotLAnaLO.MaskCompleted || (Signe != "+" && Signe != "-"))
+            if (!maskedTextBox_ValTotLAnaLO.MaskCompleted)
             {
                 MessageBox.Show(Clase_Var_Static.Error_en_entrada_de_Datos.Item1,
                                          Clase_Var_Static.Error_en_entrada_de_Datos.Item2,
