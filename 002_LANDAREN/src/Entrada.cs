@@ -581,6 +581,8 @@ namespace LANDAREN
         
         private void duty_Mode()
         {
+            // Duty saves the stored scaling type back with putmodoTacRate, so it is loaded here too.
+            modoTacRate = t.getModoTacRate(configs);
             groupBox_rpm.Visible = false;
             groupBox_Escala.Visible = false;
             groupBox_rate.Visible = true;
