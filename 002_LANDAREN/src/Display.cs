@@ -346,6 +346,8 @@ namespace LANDAREN
 
                     //Factor
                     decDspFact = int.Parse(this.t.getdecFact(this.configs));
+                    // Loaded here too: ValueChanged does not fire when the value is already the same.
+                    decFacFrec = decDspFact;
 
                     //2. Col·loquem aquest valor al valor des NumericUpDown
                     this.numericUpDown_decFacFrec.Value = decDspFact;
@@ -839,8 +841,8 @@ namespace LANDAREN
         //Decimals de numericUpDown del Factor ("Frequencimetre")
         private void numericUpDown_decFacFrec_ValueChanged(object sender, EventArgs e)
         {
-            // decFacFrec is only set here. Guardar_Cambios writes it for modes 2 and 3, so its
-            // value is whatever this handler last stored.
+            // decFacFrec is loaded in the constructor and follows this control; Guardar_Cambios
+            // writes it for modes 2 and 3.
             decFacFrec = (int)this.numericUpDown_decFacFrec.Value;
             switch (decFacFrec)
             {
@@ -1131,8 +1133,7 @@ namespace LANDAREN
                     break;
                 case "2":
                 case "3":
-                    // The frequency modes write decFacFrec into the same field the constructor
-                    // read into decDspFact.
+                    // The frequency modes write decFacFrec, loaded from the same field as decDspFact.
                     this.t.putdecFact(decFacFrec.ToString());
                     this.t.put5bytes(u.TreuDecimal(this.maskedTextBox_FactFrec.Text), 62);
                     this.t.putTave(u.TreuDecimal(this.maskedTextBox_Tave.Text));
