@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace MELRINEX.Tests
+{
+    /// <summary>
+    /// The main window's jobs through the real Principal: connect, open a .dtl, language, exit
+    /// prompt.
+    /// </summary>
+    public class PrincipalTests
+    {
+        internal static T Campo<T>(object form, string nombre)
+        {
+            return (T)form.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>
+        /// Runs the action while a timer answers every message box with the given result, closes
+        /// any other dialog the action opens, and returns the boxes' captions.
+        /// </summary>
+        internal static List<string> Respondiendo(DialogResult respuesta, Action accion)
+        {
+            List<string> cajas = new List<string>();
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 300 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Visible || !f.Modal) continue;
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        cajas.Add(f.Text);
+                        f.DialogResult = respuesta;
+                    }
+                    else if (!Application.OpenForms.Cast<Form>().Any(o => o.GetType().Name == "MessageBoxForm"))
+                        f.Close();
+                }
+            };
+            t.Start();
+            try { accion(); }
+            finally { t.Stop(); t.Dispose(); }
+            return cajas;
+        }
+
+        static string Escribir_Dtl(string modelo, byte[] conf)
+        {
+            string ruta = Path.Combine(Path.GetTempPath(), "melrinex-" + Guid.NewGuid().ToString("N") + ".dtl");
+            File.WriteAllLines(ruta, new[] { modelo, " Empresa", " 1234", " Equipo", " Descripción", BitConverter.ToString(conf) });
+            return ruta;
+        }
+
+        [Fact]
+        public void Opens_a_dtl_written_by_the_sheet_and_refuses_another_models()
+        {
+            using (Principal p = new Principal())
+            {
+                byte[] conf = (byte[])Principal.arrayConf.Clone();
+                conf[5] = (byte)'2';
+                conf[142] = (byte)'3';
+                string ruta = Escribir_Dtl("Micra-D", conf);
+                Principal.Modifs_Application = true;
+                Assert.Null(p.Abrir_Fichero(ruta));
+                Assert.Equal(conf, Principal.arrayConf);
+                Assert.Equal("2", Principal.modo);
+                Assert.Equal(ruta, Principal.Fichero_Config);
+                Assert.Equal(" 1234", Fichero_Configuración.Num_Serie);
+                Assert.False(Principal.Modifs_Application);
+
+                string otro = Escribir_Dtl("Micra-E", new byte[170]);
+                Assert.Equal(Clase_Var_Static.El_equipo_no_es_el_modelo_seleccionado_Error_de_fichero, p.Abrir_Fichero(otro));
+                Assert.Equal(conf, Principal.arrayConf);
+                Assert.Equal(ruta, Principal.Fichero_Config);
+                File.Delete(ruta);
+                File.Delete(otro);
+            }
+        }
+
+        [Fact]
+        public void Language_change_retranslates_the_window_and_saves_it_to_the_config()
+        {
+            string[] recursos = typeof(Principal).Assembly.GetManifestResourceNames();
+            Assert.Contains("MELRINEX.Principal.resources", recursos);
+            Assert.Contains("MELRINEX.Setpoints.resources", recursos);
+            Assert.Contains("MELRINEX.ConfigFab.resources", recursos);
+            using (Principal p = new Principal())
+            {
+                try
+                {
+                    Button conectar = Campo<Button>(p, "button_Conectar");
+                    Assert.Equal("Conectar", conectar.Text);
+                    Campo<ToolStripMenuItem>(p, "toolStripMenuItem_Frances").PerformClick();
+                    Assert.Equal("fr", Principal.Idioma);
+                    Assert.Equal("fr", Thread.CurrentThread.CurrentUICulture.Name);
+                    Assert.Equal("Connecter", conectar.Text);
+                    Assert.Equal("Fichier", Campo<ToolStripMenuItem>(p, "toolStripMenuItem_Archivo").Text);
+                    Assert.Equal(Clase_Var_Static.Desconectado, Campo<Label>(p, "label_Estado").Text);
+                    Assert.Equal("fr", ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["Idioma"].Value);
+                    // A form opened afterwards takes the language too.
+                    using (ConfigFab fab = new ConfigFab())
+                        Assert.Equal("Restaurer", Campo<Button>(fab, "button_Restore_Fabrica").Text);
+                    Campo<ToolStripMenuItem>(p, "toolStripMenuItem_Ingles").PerformClick();
+                    Assert.Equal("Connect", conectar.Text);
+                    Assert.Equal("en", Principal.Idioma);
+                }
+                finally
+                {
+                    p.Cambiar_Idioma("es");
+                }
+            }
+        }
+
+        [Fact]
+        public void Exit_asks_only_with_changes_and_cancel_keeps_the_window()
+        {
+            Principal.Modifs_Application = false;
+            Principal p = new Principal();
+            p.Show();
+            Assert.Empty(Respondiendo(DialogResult.No, () => p.Close()));
+            Assert.True(p.IsDisposed);
+
+            p = new Principal();
+            p.Show();
+            Principal.Modifs_Application = true;
+            Assert.Equal(new[] { "Salir" }, Respondiendo(DialogResult.Cancel, () => p.Close()));
+            Assert.False(p.IsDisposed);
+
+            // Yes opens the configuration sheet to save (it asks its own question), then leaves.
+            Form hoja = null;
+            EventHandler mirar = (s, e) => { hoja = hoja ?? Application.OpenForms.OfType<Fichero_Configuración>().FirstOrDefault(); };
+            Application.Idle += mirar;
+            List<string> cajas = Respondiendo(DialogResult.Yes, () => p.Close());
+            Application.Idle -= mirar;
+            Assert.Equal("Salir", cajas[0]);
+            Assert.NotNull(hoja);
+            Assert.True(p.IsDisposed);
+            Principal.Modifs_Application = false;
+        }
+    }
+}
