@@ -49,10 +49,11 @@ namespace MELRINEX
 
         public string TreuDecimal(string valorambpunt)
         {
-            // Removes every comma, so "1,25" becomes "125". A full stop is left as it is.
+            // Removes every comma and the current culture's decimal separator, so "1,25" and, on a
+            // '.' culture, "1.25" both become "125".
             int a=valorambpunt.Length;
-            //El separador decimal es peremaner ","
-            string valor_traslated = valorambpunt.Replace(",", "");
+            //El separador decimal es "," o el de la cultura actual
+            string valor_traslated = valorambpunt.Replace(",", "").Replace(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, "");
             return valor_traslated;
         }
 

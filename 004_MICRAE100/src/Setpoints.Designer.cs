@@ -1223,6 +1223,7 @@ namespace MICRAE100
             this.button_Guarda_setp.BackgroundImage = null;
             this.button_Guarda_setp.Name = "button_Guarda_setp";
             this.button_Guarda_setp.UseVisualStyleBackColor = true;
+            this.button_Guarda_setp.Click += new System.EventHandler(this.button_Guarda_setp_Click);
             // 
             // Setpoints
             // 

@@ -329,10 +329,10 @@ namespace MICRAE100
             ACTSP1 = "0";
 
             maskedTextBox_RETHISSP1.Mask = "00.0";
-            // Return mode edits only the last three characters of the five-character stored value,
-            // under the mask "00.0". For example "+0123" becomes "123". This assumes ValorRHSP1
-            // holds at least two characters, or Remove throws.
-            String tem_valRHSP1 = ValorRHSP1.Remove(0, 2); 
+            // Return mode edits only the last three digits of the six-character get5bytes value,
+            // under the mask "00.0". For example "+00123" becomes "123". This assumes ValorRHSP1
+            // holds at least three characters, or Remove throws.
+            String tem_valRHSP1 = ValorRHSP1.Remove(0, 3); 
            
             maskedTextBox_RETHISSP1.Text = tem_valRHSP1;
 
@@ -438,7 +438,7 @@ namespace MICRAE100
             ACTSP2 = "0";
 
             maskedTextBox_RETHISSP2.Mask = "00.0";
-            String tem_valRHSP2 = ValorRHSP2.Remove(0, 2);
+            String tem_valRHSP2 = ValorRHSP2.Remove(0, 3);
 
             maskedTextBox_RETHISSP2.Text = tem_valRHSP2;
 
@@ -537,7 +537,7 @@ namespace MICRAE100
             ACTSP3 = "0";
 
             maskedTextBox_RETHISSP3.Mask = "00.0";
-            String tem_valRHSP3 = ValorRHSP3.Remove(0, 2);
+            String tem_valRHSP3 = ValorRHSP3.Remove(0, 3);
 
             maskedTextBox_RETHISSP3.Text = tem_valRHSP3;
 
@@ -636,7 +636,7 @@ namespace MICRAE100
             ACTSP4 = "0";
 
             maskedTextBox_RETHISSP4.Mask = "00.0";
-            String tem_valRHSP4 = ValorRHSP4.Remove(0, 2);
+            String tem_valRHSP4 = ValorRHSP4.Remove(0, 3);
 
             maskedTextBox_RETHISSP4.Text = tem_valRHSP4;
 

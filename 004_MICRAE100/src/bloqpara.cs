@@ -72,7 +72,7 @@ namespace MICRAE100
             checkBox_SP4.Checked = SP4;
             checkBox_ENTRADA.Checked = ENTRADA;
             checkBox_DISPLAY.Checked = DISPLAY;
-            checkBox_SALANA.Checked = b8;
+            checkBox_SALANA.Checked = SALANALOG;
             checkBox_PDSETP.Checked = PDSETP;
             checkBox_SALRS.Checked = SALRS;
             checkBox_FLOG.Checked = FLOG;
