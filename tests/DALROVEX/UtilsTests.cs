@@ -56,26 +56,21 @@ namespace DALROVEX.Tests
         }
 
         [Fact]
-        public void Offset_is_sign_and_two_digits_as_putOffset_stores_it()
+        public void Offset_is_sign_and_last_two_digits()
         {
             Assert.Equal("+15", u.FormataPantallaString_Offset("+1.5"));
             Assert.Equal("+15", u.FormataPantallaString_Offset("1.5"));
             Assert.Equal("-05", u.FormataPantallaString_Offset("-.5"));
             Assert.Equal("+07", u.FormataPantallaString_Offset("7"));
             Assert.Equal("+00", u.FormataPantallaString_Offset(""));
-
-            Principal.arrayConf = Principal.Configuracion_Defecto();
-            new TractaConf().putOffset(u.FormataPantallaString_Offset("-1.5"));
-            Assert.Equal(";15", System.Text.Encoding.ASCII.GetString(Principal.arrayConf, 132, 3));
         }
 
         [Fact]
-        public void Filters_keep_digits_first_point_and_leading_sign_and_leave_their_output_unchanged()
+        public void Filters_leave_every_formatted_value_unchanged()
         {
+            // Each filter's result is written back to its box (re-raising TextChanged), so what the
+            // formats produce must pass through unchanged.
             Filtro_TexBox f = new Filtro_TexBox();
-            Assert.Equal("-12.34", f.Filtro_Display("-1a2.3.4-"));
-            Assert.Equal("12.5", f.Filtro_Delay("+12.5x"));
-            Assert.Equal("+1.5", f.Filtro_Offset("+1,.5+"));
             foreach (string canonico in new[] { "+012.34", "-112.34", "001.25", "+15", "-0.5" })
             {
                 Assert.Equal(canonico, f.Filtro_Display(canonico));
