@@ -137,8 +137,8 @@ namespace MELRINEX
 
                
 
-                // The reply length decides the layout. Up to 12 bytes gives six characters from
-                // offset 4, and exactly 13 gives seven. Any longer reply leaves the previous text
+                // The reply length decides the layout. Up to 11 bytes gives five characters from
+                // offset 4, 12 gives six, and exactly 13 gives seven. Any longer reply leaves the previous text
                 // on screen.
                 case "ISO 1745":
                     //ENVIO DE LA FRAME COMANDA AL INSTRUMENTO.
@@ -166,7 +166,7 @@ namespace MELRINEX
                             Mensage[3] = rebut[7];
                             Mensage[4] = rebut[8];
                             Mensage[5] = rebut[9];
-                            Display_Dinamico = Encoding.ASCII.GetString(Mensage);
+                            Display_Dinamico = Encoding.ASCII.GetString(Mensage, 0, rebut.Length <= 11 ? 5 : 6);
                         }
                         catch
                         {

@@ -3289,9 +3289,9 @@ namespace MELRINEX
             {
                 if (Guardar.ShowDialog() == DialogResult.OK && Guardar.FileName.Length > 0)
                 {
-                    // Every ".doc" in the path is removed and one is added back. For example,
-                    // "a.doc" stays "a.doc" and "a" becomes "a.doc".
-                    Guardar.FileName = Guardar.FileName.Replace(".doc", "");
+                    // Every ".doc" and ".dtl" in the path is removed and ".doc" is added back. For
+                    // example, "a.doc" and "a.dtl" become "a.doc", and "a" becomes "a.doc".
+                    Guardar.FileName = Guardar.FileName.Replace(".doc", "").Replace(".dtl", "");
                     Guardar.FileName = Guardar.FileName + ".doc";
                     RTB.SaveFile(Guardar.FileName, RichTextBoxStreamType.RichText);
 
