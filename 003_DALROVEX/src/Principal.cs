@@ -64,7 +64,9 @@ namespace DALROVEX
         private void Aplicar_Comunicacion()
         {
             Clase_Comunicacions.Protocolo = comboBox_Protocolo.Text;
-            Clase_Comunicacions.NumPort = comboBox_Puerto.Text;
+            // Sin puerto escrito queda el de defecto ("1"): SerialPort no admite un nombre vacío.
+            if (comboBox_Puerto.Text != "")
+                Clase_Comunicacions.NumPort = comboBox_Puerto.Text;
             Clase_Comunicacions.bauds = int.Parse(comboBox_Baudios.Text);
             Clase_Comunicacions.Paridad = Parity.None;
             Clase_Comunicacions.Bit_Datos = 8;
