@@ -3,12 +3,13 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build Configuradores.sln -nologo -v q
+[ stubs/bin/ptyshim.so -nt stubs/ptyshim.c ] || gcc -shared -fPIC -o stubs/bin/ptyshim.so stubs/ptyshim.c -ldl
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
 runner="$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 mkdir -p TestResults
 status=0
 MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" \
-  mono "$runner" tests/*/bin/Debug/net48/*.Tests.dll -parallel none -noshadow -xml TestResults/results.xml || status=$?
+  env LD_PRELOAD="$PWD/stubs/bin/ptyshim.so" mono "$runner" tests/*/bin/Debug/net48/*.Tests.dll -parallel none -noshadow -xml TestResults/results.xml || status=$?
 python3 - <<'PY'
 import xml.etree.ElementTree as ET
 r = ET.parse('TestResults/results.xml').getroot().findall('assembly')

@@ -8,8 +8,8 @@ cd "$(dirname "$0")/.."
 model=${1:?usage: stubs/standin.sh MELRINEX|LANDAREN|DALROVEX|MICRAE100 [ID]}
 id=${2:-1}
 exe=stubs/bin/Debug/net48/InstrumentStandIn.exe
-[ -f stubs/bin/ptyshim.so ] || gcc -shared -fPIC -o stubs/bin/ptyshim.so stubs/ptyshim.c -ldl
 [ -f $exe ] || dotnet build stubs/InstrumentStandIn.csproj -nologo -v q
+[ stubs/bin/ptyshim.so -nt stubs/ptyshim.c ] || gcc -shared -fPIC -o stubs/bin/ptyshim.so stubs/ptyshim.c -ldl
 link=/tmp/tty$model
 pids=()
 stop() { trap - EXIT INT TERM; kill "${pids[@]}" 2>/dev/null || true; wait; rm -f "$link" "$link-standin"; }
