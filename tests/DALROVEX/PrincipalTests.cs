@@ -129,5 +129,46 @@ namespace DALROVEX.Tests
             Assert.Equal(new[] { "Salir" }, Respondiendo(DialogResult.No, () => p.Close()));
             Assert.True(p.IsDisposed);
         }
+
+        [Fact]
+        public void Connects_over_ISO_1745_Modbus_RTU_and_Modbus_TCP_and_reads_the_block()
+        {
+            using (var s = TestSupport.StandIn.Start("DALROVEX"))
+            using (Principal p = new Principal())
+            {
+                // The serial wait is taken from the open forms, as when the user presses Conectar.
+                p.Show();
+                p.comboBox_Puerto.Text = s.PortName;
+                foreach (string protocolo in new[] { "ISO 1745", "Modbus RTU", "Modbus TCP" })
+                {
+                    Principal.arrayConf = new byte[0];
+                    Principal.Conectado = false;
+                    p.comboBox_Protocolo.SelectedItem = protocolo;
+                    Assert.Empty(Respondiendo(DialogResult.OK, () => p.button_Conectar.PerformClick()));
+                    Assert.True(Principal.Conectado, protocolo);
+                    Assert.Equal("46", Principal.tarjesinst);
+                    Assert.True(Principal.arrayConf.Length >= 230);
+                    Assert.True(Principal.arrayConf.Skip(4).Take(226).All(b => b >= '0' && b <= ';'), protocolo);
+                    Assert.Equal("CONECTADO", p.label_Estado.Text);
+                    Assert.True(p.dinamicaToolStripMenuItem.Enabled);
+                }
+            }
+        }
+
+        [Fact]
+        public void Another_model_on_the_line_is_refused_and_the_block_kept()
+        {
+            using (var s = TestSupport.StandIn.Start("MICRAE100"))
+            using (Principal p = new Principal())
+            {
+                p.Show();
+                p.comboBox_Puerto.Text = s.PortName;
+                byte[] antes = Principal.arrayConf;
+                Assert.Equal(new[] { "Error de Conexión" }, Respondiendo(DialogResult.OK, () => p.button_Conectar.PerformClick()));
+                Assert.False(Principal.Conectado);
+                Assert.Same(antes, Principal.arrayConf);
+                Assert.False(p.dinamicaToolStripMenuItem.Enabled);
+            }
+        }
     }
 }
