@@ -309,11 +309,12 @@ namespace LANDAREN
         }
 
         /// <summary>
-        /// Un valor incompleto se avisa y se repone el texto copiado al pulsar la caja.
+        /// Un valor incompleto se avisa y se repone el texto copiado al pulsar la caja. Solo cuenta una
+        /// caja a la vista: Mono valida todas las cajas al cerrar, también las ocultas.
         /// </summary>
         private void Validar_Texto(MaskedTextBox caja)
         {
-            if (!caja.MaskCompleted)
+            if (caja.Visible && !caja.MaskCompleted)
             {
                 MessageBox.Show(Clase_Var_Static.Error_en_entrada_de_Datos.Item1, Clase_Var_Static.Error_en_entrada_de_Datos.Item2, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 caja.Text = this.Copia_MaskedTexT_X;
