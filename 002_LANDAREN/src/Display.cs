@@ -144,7 +144,6 @@ namespace LANDAREN
                     //Factor
                     fact = this.t.get5bytes(configs, 62);
                     // The factor is five characters from buffer offset 62.
-                    this.maskedTextBox_FactorCont.Text = fact;
 
                     // int.Parse throws if the buffer field is not a plain integer string.
                     decDspFact = int.Parse(this.t.getdecFact(this.configs));
@@ -167,6 +166,8 @@ namespace LANDAREN
                             this.maskedTextBox_FactorCont.Mask = "0.0000";
                             break;
                     }
+                    // Set after the mask: Mono's MaskedTextBox drops its text when the mask is set.
+                    this.maskedTextBox_FactorCont.Text = fact;
 
                     //Totalitzador
                     totONOFF = this.t.getTotONOFF(this.configs);
@@ -236,7 +237,6 @@ namespace LANDAREN
                     // The totalizer factor is five characters from buffer offset 69, just after
                     // the process factor at 62.
                     factTot = this.t.get5bytes(configs, 69);
-                    this.maskedTextBox_FacTot.Text = factTot;
 
                     decFactTot = int.Parse(this.t.getDecFactTot(this.configs));
                     this.numericUpDown_DecFacTot.Value = decFactTot;
@@ -258,6 +258,8 @@ namespace LANDAREN
                             this.maskedTextBox_FacTot.Mask = "0.0000";
                             break;
                     }
+                    // Set after the mask: Mono's MaskedTextBox drops its text when the mask is set.
+                    this.maskedTextBox_FacTot.Text = factTot;
 
                     break;//Final case 0
 
@@ -273,7 +275,6 @@ namespace LANDAREN
                     //1. Offset
                     offset = this.t.get5bytes(configs, 49);
                     escalacron = int.Parse(this.t.getEscalacron(this.configs));
-                    this.maskedTextBox_OffsetCron.Text = offset;
                     // A scale of 0 gives an integer mask. Scales 1, 2 and 3 all give the same
                     // two-decimal mask.
                     switch (escalacron)
@@ -291,6 +292,8 @@ namespace LANDAREN
                             this.maskedTextBox_OffsetCron.Mask = "000.00";
                             break;
                     }
+                    // Set after the mask: Mono's MaskedTextBox drops its text when the mask is set.
+                    this.maskedTextBox_OffsetCron.Text = offset;
 
                     //Totalitzador
                     totONOFF = this.t.getTotONOFF(this.configs);
@@ -465,7 +468,6 @@ namespace LANDAREN
                     }
 
                     factTot = this.t.get5bytes(configs, 69);
-                    this.maskedTextBox_FacTotFrec.Text = factTot;
 
                     decFactTot = int.Parse(this.t.getDecFactTot(this.configs));
                     this.numericUpDown_DecFacTotFrec.Value = decFactTot;
@@ -487,6 +489,8 @@ namespace LANDAREN
                             this.maskedTextBox_FacTotFrec.Mask = "0.0000";
                             break;
                     }
+                    // Set after the mask: Mono's MaskedTextBox drops its text when the mask is set.
+                    this.maskedTextBox_FacTotFrec.Text = factTot;
 
                     break;//Final case 2 i 3
 

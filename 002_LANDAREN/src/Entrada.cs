@@ -414,7 +414,7 @@ namespace LANDAREN
         {
             // The PPR field always takes five digits with no decimal point. Its decimals are held
             // separately in numericUpDown_DecPPR.
-            maskedTextBox_PPR.Mask = "00000";
+            Mascara(maskedTextBox_PPR, "00000");
         }                
 
         
@@ -602,6 +602,13 @@ namespace LANDAREN
             numericUpDown_DecDsp.Value = decDsp;
         }
 
+        // Mono's MaskedTextBox drops its text whenever Mask is set, even to the same mask, so the
+        // masks these TextChanged handlers reapply are set only when they change.
+        private static void Mascara(MaskedTextBox caja, string mascara)
+        {
+            if (caja.Mask != mascara) caja.Mask = mascara;
+        }
+
         private void Mask_Inp()
         {
             // decInp always follows the control, even while it is hidden. For modotac "0", no
@@ -615,23 +622,23 @@ namespace LANDAREN
                 switch (decInp)
                 {
                     case 0: //0 decimales
-                        maskedTextBox_FrecInp.Mask = "00000";
-                        maskedTextBox_FrecInp2.Mask = "00000";
+                        Mascara(maskedTextBox_FrecInp, "00000");
+                        Mascara(maskedTextBox_FrecInp2, "00000");
                         break;
                     case 1: //1 decimal
-                        maskedTextBox_FrecInp.Mask = "0000.0";
-                        maskedTextBox_FrecInp2.Mask = "0000.0";
+                        Mascara(maskedTextBox_FrecInp, "0000.0");
+                        Mascara(maskedTextBox_FrecInp2, "0000.0");
                         break;
                     case 2: //2 decimales
-                        maskedTextBox_FrecInp.Mask = "000.00";
-                        maskedTextBox_FrecInp2.Mask = "000.00";
+                        Mascara(maskedTextBox_FrecInp, "000.00");
+                        Mascara(maskedTextBox_FrecInp2, "000.00");
                         break;
                 }
             }
             if (modotac == "2")
             {
-                maskedTextBox_FrecInp.Mask = "000.0";
-                maskedTextBox_FrecInp2.Mask = "000.0";
+                Mascara(maskedTextBox_FrecInp, "000.0");
+                Mascara(maskedTextBox_FrecInp2, "000.0");
             }
 
         }
@@ -645,24 +652,24 @@ namespace LANDAREN
             switch (decDsp)
             {
                 case 0: //0 decimales
-                    maskedTextBox_Display.Mask = "00000";
-                    maskedTextBox_Display2.Mask = "00000";
+                    Mascara(maskedTextBox_Display, "00000");
+                    Mascara(maskedTextBox_Display2, "00000");
                     break;
                 case 1: //1 decimal
-                    maskedTextBox_Display.Mask = "0000.0";
-                    maskedTextBox_Display2.Mask = "0000.0";
+                    Mascara(maskedTextBox_Display, "0000.0");
+                    Mascara(maskedTextBox_Display2, "0000.0");
                     break;
                 case 2: //2 decimales
-                    maskedTextBox_Display.Mask = "000.00";
-                    maskedTextBox_Display2.Mask = "000.00";
+                    Mascara(maskedTextBox_Display, "000.00");
+                    Mascara(maskedTextBox_Display2, "000.00");
                     break;
                 case 3: //3 decimales
-                    maskedTextBox_Display.Mask = "00.000";
-                    maskedTextBox_Display2.Mask = "00.000";
+                    Mascara(maskedTextBox_Display, "00.000");
+                    Mascara(maskedTextBox_Display2, "00.000");
                     break;
                 case 4: //4 decimales
-                    maskedTextBox_Display.Mask = "0.0000";
-                    maskedTextBox_Display2.Mask = "0.0000";
+                    Mascara(maskedTextBox_Display, "0.0000");
+                    Mascara(maskedTextBox_Display2, "0.0000");
                     break;
             }
         }        
