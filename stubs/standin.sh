@@ -15,7 +15,7 @@ pids=()
 stop() { trap - EXIT INT TERM; kill "${pids[@]}" 2>/dev/null || true; wait; rm -f "$link" "$link-standin"; }
 trap stop EXIT
 trap 'exit 0' INT TERM
-socat pty,raw,echo=0,link="$link" pty,raw,echo=0,link="$link-standin" &
+env -u LD_PRELOAD socat pty,raw,echo=0,link="$link" pty,raw,echo=0,link="$link-standin" &
 pids+=($!)
 for _ in $(seq 100); do [ -e "$link-standin" ] && break; sleep 0.05; done
 LD_PRELOAD="$PWD/stubs/bin/ptyshim.so" mono $exe "$model" "$link-standin" "$id" &
