@@ -53,7 +53,9 @@ namespace LANDAREN
         private void Aplicar_Enlace()
         {
             Clase_Comunicacions.Protocolo = this.comboBox_Protocolo.Text;
-            Clase_Comunicacions.NumPort = this.comboBox_Puerto.Text;
+            // Sin puerto escrito se queda el de antes: un nombre vacío no deja crear el puerto, ni para TCP.
+            if (this.comboBox_Puerto.Text != "")
+                Clase_Comunicacions.NumPort = this.comboBox_Puerto.Text;
             Clase_Comunicacions.bauds = int.Parse(this.comboBox_Bauds.Text);
             Clase_Comunicacions.Paridad = Parity.None;
             Clase_Comunicacions.Bit_Datos = 8;

@@ -1,14 +1,52 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
 namespace LANDAREN.Tests
 {
     /// <summary>
-    /// The main window through the real Principal.
+    /// The main window through the real Principal: offline start, reading the configuration, and sending setpoints
+    /// back, against the instrument stand-in.
     /// </summary>
     public class PrincipalTests
     {
+        /// <summary>
+        /// Runs the action while a timer answers every message box with OK, and returns the boxes' captions.
+        /// </summary>
+        static List<string> Respondiendo(Action accion)
+        {
+            List<string> cajas = new List<string>();
+            Timer t = new Timer { Interval = 300 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.Visible && f.Modal && f.GetType().Name == "MessageBoxForm")
+                    {
+                        cajas.Add(f.Text);
+                        f.DialogResult = DialogResult.OK;
+                    }
+                }
+            };
+            t.Start();
+            try { accion(); }
+            finally { t.Stop(); t.Dispose(); }
+            return cajas;
+        }
+
+        static T Control<T>(Form f, string nombre) where T : Control
+        {
+            return (T)f.Controls.Find(nombre, true).Single();
+        }
+
+        static ToolStripItem Lecturas(Principal p)
+        {
+            return ((ToolStripMenuItem)p.MainMenuStrip.Items[0]).DropDownItems["toolStripMenuItem_Estatica"];
+        }
+
         [Fact]
         public void Starts_offline_on_a_default_four_relay_block_with_live_readings_locked()
         {
@@ -24,10 +62,62 @@ namespace LANDAREN.Tests
                 Assert.Equal("1", Principal.opcion_4RE);
                 Assert.Equal("0", Principal.modo);
                 Assert.False(Principal.Conectado);
-                ToolStripMenuItem configuracion = (ToolStripMenuItem)p.MainMenuStrip.Items[0];
-                Assert.Equal(8, configuracion.DropDownItems.Count);
-                Assert.False(configuracion.DropDownItems["toolStripMenuItem_Estatica"].Enabled);
-                Assert.Equal("DESCONECTADO", p.Controls.Find("label_Estado", true).Single().Text);
+                Assert.Equal(8, ((ToolStripMenuItem)p.MainMenuStrip.Items[0]).DropDownItems.Count);
+                Assert.False(Lecturas(p).Enabled);
+                Assert.Equal("DESCONECTADO", Control<Label>(p, "label_Estado").Text);
+            }
+        }
+
+        [Fact]
+        public void Reads_the_configuration_over_each_protocol_and_a_sent_setpoint_comes_back()
+        {
+            using (var s = TestSupport.StandIn.Start("LANDAREN"))
+            using (Principal p = new Principal())
+            {
+                p.Show();
+                Control<ComboBox>(p, "comboBox_Puerto").Text = s.PortName;
+                Control<ComboBox>(p, "comboBox_Protocolo").SelectedItem = "ISO 1745";
+                Assert.Empty(Respondiendo(() => Control<Button>(p, "button_Conectar").PerformClick()));
+                Assert.True(Principal.Conectado);
+                Assert.True(Lecturas(p).Enabled);
+                Assert.Equal("CONECTADO", Control<Label>(p, "label_Estado").Text);
+                Assert.Equal(214, Principal.arrayConf.Length);
+
+                // Send from Setpoints, as the user does with the form open: relay 1 on, process value 1234.
+                using (Setpoints f = new Setpoints())
+                {
+                    f.Show();
+                    Control<RadioButton>(f, "radioButton_R1CCON").Checked = true;
+                    Control<MaskedTextBox>(f, "maskedTextBox_ValProcR1").Text = "+01234";
+                    Assert.Single(Respondiendo(() => Control<Button>(f, "button_EnviaConf_Setpoints").PerformClick()));
+                    f.Close();
+                }
+
+                foreach (string protocolo in new[] { "Modbus RTU", "Modbus TCP" })
+                {
+                    Principal.arrayConf = Enumerable.Repeat((byte)'0', 214).ToArray();
+                    Control<ComboBox>(p, "comboBox_Protocolo").SelectedItem = protocolo;
+                    Assert.Empty(Respondiendo(() => Control<Button>(p, "button_Conectar").PerformClick()));
+                    Assert.True(Principal.Conectado, protocolo);
+                    Assert.Equal((byte)'1', Principal.arrayConf[148]);
+                    Assert.Equal("01234", Encoding.ASCII.GetString(Principal.arrayConf, 87, 5));
+                    Assert.Equal("0", Principal.modo);
+                }
+            }
+        }
+
+        [Fact]
+        public void A_failed_read_says_so_and_keeps_the_block_offline()
+        {
+            using (Principal p = new Principal())
+            {
+                p.Show();
+                byte[] antes = Principal.arrayConf;
+                Control<ComboBox>(p, "comboBox_Protocolo").SelectedItem = "Modbus TCP";
+                Assert.Equal(new[] { "ERROR" }, Respondiendo(() => Control<Button>(p, "button_Conectar").PerformClick()));
+                Assert.False(Principal.Conectado);
+                Assert.False(Lecturas(p).Enabled);
+                Assert.Same(antes, Principal.arrayConf);
             }
         }
     }
