@@ -82,7 +82,8 @@ namespace LANDAREN
             if (frecTac)
             {
                 this.t.putRETHYSP1(this.SALRETSP1);
-                this.Guardar_Valores(this.maskedTextBox_ValPulseR1FT, this.maskedTextBox_ValProcR1FT, this.maskedTextBox_TotHR1FT, this.maskedTextBox_TotLR1FT, this.SALPULSP1, this.PROCTOTSP1, 136, 84);
+                // El tiempo de pulso solo se ve (y se carga) con totalizador.
+                this.Guardar_Valores(this.maskedTextBox_ValPulseR1FT, this.maskedTextBox_ValProcR1FT, this.maskedTextBox_TotHR1FT, this.maskedTextBox_TotLR1FT, this.PROCTOTSP1 == "1" ? this.SALPULSP1 : "0", this.PROCTOTSP1, 136, 84);
                 if (this.PROCTOTSP1 != "1")
                     this.t.putValorDlyHistSPn(this.u.TreuDecimal(this.maskedTextBox_TempHistR1FT.Text), 116);
             }
@@ -102,7 +103,8 @@ namespace LANDAREN
             if (frecTac)
             {
                 this.t.putRETHYSP2(this.SALRETSP2);
-                this.Guardar_Valores(this.maskedTextBox_ValPulseR2FT, this.maskedTextBox_ValProcR2FT, this.maskedTextBox_TotHR2FT, this.maskedTextBox_TotLR2FT, this.SALPULSP2, this.PROCTOTSP2, 138, 92);
+                // El tiempo de pulso solo se ve (y se carga) con totalizador.
+                this.Guardar_Valores(this.maskedTextBox_ValPulseR2FT, this.maskedTextBox_ValProcR2FT, this.maskedTextBox_TotHR2FT, this.maskedTextBox_TotLR2FT, this.PROCTOTSP2 == "1" ? this.SALPULSP2 : "0", this.PROCTOTSP2, 138, 92);
                 if (this.PROCTOTSP2 != "1")
                     this.t.putValorDlyHistSPn(this.u.TreuDecimal(this.maskedTextBox_TempHistR2FT.Text), 121);
             }
@@ -122,7 +124,8 @@ namespace LANDAREN
             if (frecTac)
             {
                 this.t.putRETHYSP3(this.SALRETSP3);
-                this.Guardar_Valores(this.maskedTextBox_ValPulseR3FT, this.maskedTextBox_ValProcR3FT, this.maskedTextBox_TotHR3FT, this.maskedTextBox_TotLR3FT, this.SALPULSP3, this.PROCTOTSP3, 140, 100);
+                // El tiempo de pulso solo se ve (y se carga) con totalizador.
+                this.Guardar_Valores(this.maskedTextBox_ValPulseR3FT, this.maskedTextBox_ValProcR3FT, this.maskedTextBox_TotHR3FT, this.maskedTextBox_TotLR3FT, this.PROCTOTSP3 == "1" ? this.SALPULSP3 : "0", this.PROCTOTSP3, 140, 100);
                 if (this.PROCTOTSP3 != "1")
                     this.t.putValorDlyHistSPn(this.u.TreuDecimal(this.maskedTextBox_TempHistR3FT.Text), 126);
             }
@@ -142,7 +145,8 @@ namespace LANDAREN
             if (frecTac)
             {
                 this.t.putRETHYSP4(this.SALRETSP4);
-                this.Guardar_Valores(this.maskedTextBox_ValPulseR4FT, this.maskedTextBox_ValProcR4FT, this.maskedTextBox_TotHR4FT, this.maskedTextBox_TotLR4FT, this.SALPULSP4, this.PROCTOTSP4, 142, 108);
+                // El tiempo de pulso solo se ve (y se carga) con totalizador.
+                this.Guardar_Valores(this.maskedTextBox_ValPulseR4FT, this.maskedTextBox_ValProcR4FT, this.maskedTextBox_TotHR4FT, this.maskedTextBox_TotLR4FT, this.PROCTOTSP4 == "1" ? this.SALPULSP4 : "0", this.PROCTOTSP4, 142, 108);
                 if (this.PROCTOTSP4 != "1")
                     this.t.putValorDlyHistSPn(this.u.TreuDecimal(this.maskedTextBox_TempHistR4FT.Text), 131);
             }
@@ -301,6 +305,18 @@ namespace LANDAREN
                 caja.Mask = "0.0";
                 caja.Text = tiempo;
             }
+        }
+
+        /// <summary>
+        /// Con totalizador se ven el modo y el tipo de salida, que getSP*FrecTac solo marca en ese caso: se
+        /// marcan los guardados (el pulso muestra así su tiempo).
+        /// </summary>
+        private void Marcar_ModoSalida(string act, string salPul, RadioButton latch, RadioButton pulso, params RadioButton[] modos)
+        {
+            int m;
+            if (int.TryParse(act, out m) && m >= 0 && m < modos.Length)
+                modos[m].Checked = true;
+            (salPul == "1" ? pulso : latch).Checked = true;
         }
 
         private void Copiar_Texto(MaskedTextBox caja)
@@ -488,6 +504,7 @@ namespace LANDAREN
             this.PROCTOTSP1 = "1";
             this.Cargar_ValorTot(this.tabControl_ValorsR1FT, this.tabPage_ValProcR1FT, this.tabPage_ValTotR1FT, this.maskedTextBox_TotHR1FT, this.maskedTextBox_TotLR1FT, 84);
             this.Ver_GruposFT1();
+            this.Marcar_ModoSalida(this.ACTSP1, this.SALPULSP1, this.radioButton_R1FTLatch, this.radioButton_R1FTPulse, this.radioButton_R1FTM1, this.radioButton_R1FTM2, this.radioButton_R1FTM3, this.radioButton_R1FTM4, this.radioButton_R1FTM5);
         }
 
         private void radioButton_R1FTM1_CheckedChanged(object sender, EventArgs e)
@@ -879,6 +896,7 @@ namespace LANDAREN
             this.PROCTOTSP2 = "1";
             this.Cargar_ValorTot(this.tabControl_ValorsR2FT, this.tabPage_ValProcR2FT, this.tabPage_ValTotR2FT, this.maskedTextBox_TotHR2FT, this.maskedTextBox_TotLR2FT, 92);
             this.Ver_GruposFT2();
+            this.Marcar_ModoSalida(this.ACTSP2, this.SALPULSP2, this.radioButton_R2FTLatch, this.radioButton_R2FTPulse, this.radioButton_R2FTM1, this.radioButton_R2FTM2, this.radioButton_R2FTM3, this.radioButton_R2FTM4, this.radioButton_R2FTM5);
         }
 
         private void radioButton_R2FTM1_CheckedChanged(object sender, EventArgs e)
@@ -1254,6 +1272,7 @@ namespace LANDAREN
             this.PROCTOTSP3 = "1";
             this.Cargar_ValorTot(this.tabControl_ValorsR3FT, this.tabPage_ValProcR3FT, this.tabPage_ValTotR3FT, this.maskedTextBox_TotHR3FT, this.maskedTextBox_TotLR3FT, 100);
             this.Ver_GruposFT3();
+            this.Marcar_ModoSalida(this.ACTSP3, this.SALPULSP3, this.radioButton_R3FTLatch, this.radioButton_R3FTPulse, this.radioButton_R3FTM1, this.radioButton_R3FTM2, this.radioButton_R3FTM3, this.radioButton_R3FTM4, this.radioButton_R3FTM5);
         }
 
         private void radioButton_R3FTM1_CheckedChanged(object sender, EventArgs e)
@@ -1645,6 +1664,7 @@ namespace LANDAREN
             this.PROCTOTSP4 = "1";
             this.Cargar_ValorTot(this.tabControl_ValorsR4FT, this.tabPage_ValProcR4FT, this.tabPage_ValTotR4FT, this.maskedTextBox_TotHR4FT, this.maskedTextBox_TotLR4FT, 108);
             this.Ver_GruposFT4();
+            this.Marcar_ModoSalida(this.ACTSP4, this.SALPULSP4, this.radioButton_R4FTLatch, this.radioButton_R4FTPulse, this.radioButton_R4FTM1, this.radioButton_R4FTM2, this.radioButton_R4FTM3, this.radioButton_R4FTM4, this.radioButton_R4FTM5);
         }
 
         private void radioButton_R4FTM1_CheckedChanged(object sender, EventArgs e)

@@ -96,6 +96,8 @@ namespace LANDAREN.Tests
             Poner(conf, 84, "01234567");
             conf[149] = (byte)'1';
             conf[157] = (byte)'1';
+            conf[145] = (byte)'1';
+            Poner(conf, 138, "25");
             conf[150] = (byte)'1';
             Abrir(conf, "4:", f =>
             {
@@ -120,6 +122,7 @@ namespace LANDAREN.Tests
             Assert.Equal("00012", Leer(126, 5));
             Assert.Equal((byte)'0', Principal.arrayConf[158]);
             Assert.Equal((byte)'1', Principal.arrayConf[167]);
+            Assert.Equal("25", Leer(138, 2));
         }
 
         [Fact]
