@@ -112,7 +112,7 @@ namespace DALROVEX.Tests
         }
 
         [Fact]
-        public void Entrada_saves_a_thermocouple_input_with_its_offset()
+        public void Entrada_saves_a_thermocouple_input_with_its_offset_filtered()
         {
             Offline("es");
             using (Entrada f = new Entrada())
@@ -124,7 +124,8 @@ namespace DALROVEX.Tests
                 Control<RadioButton>(f, "radiores01").PerformClick();
                 Control<RadioButton>(f, "radioFarenheit").PerformClick();
                 TextBox offset = Control<TextBox>(f, "textBox_offset");
-                offset.Text = "-2.5";
+                offset.Text = "x-2.y5";
+                Assert.Equal("-2.5", offset.Text);         // the filter drops what is not a number
                 f.ValidateChildren();
                 Control<Button>(f, "button_Guarda_Entr").PerformClick();
 
@@ -138,7 +139,7 @@ namespace DALROVEX.Tests
         }
 
         [Fact]
-        public void Setpoints_saves_value_mode_delay_and_colour()
+        public void Setpoints_saves_value_mode_delay_and_colour_filtered()
         {
             Offline("es");
             Principal.arrayConf[145] = (byte)'2';
@@ -151,8 +152,10 @@ namespace DALROVEX.Tests
                 Control<RadioButton>(f, "radioButton_NaranjaSP1").PerformClick();
                 TextBox valor = Control<TextBox>(f, "textBoxValorSP1");
                 TextBox retardo = Control<TextBox>(f, "textBox_ValRETHISP1");
-                valor.Text = "-12.34";
-                retardo.Text = "2.5";
+                valor.Text = "-1a2-.3.4";
+                retardo.Text = "-2x.5";
+                Assert.Equal("-12.34", valor.Text);        // letters, a second sign and a second point dropped
+                Assert.Equal("2.5", retardo.Text);         // a delay has no sign
                 f.ValidateChildren();
                 Control<Button>(f, "button_Guarda_setp").PerformClick();
 
@@ -166,44 +169,6 @@ namespace DALROVEX.Tests
                 Assert.Equal("3", Bytes(205, 1));          // orange
                 Assert.Equal("00000", Bytes(166, 5));      // SP2 as loaded
                 Assert.True(Principal.Modifs_Application);
-                f.Close();
-            }
-        }
-
-        [Fact]
-        public void Filters_keep_letters_and_misplaced_signs_out_of_the_configuration()
-        {
-            Offline("es");
-            Principal.arrayConf[145] = (byte)'2';
-            using (Setpoints f = new Setpoints())
-            {
-                f.Show();
-                Control<RadioButton>(f, "radioButton_SP1ON").PerformClick();
-                Control<RadioButton>(f, "radioButton_RETSP1").PerformClick();
-                TextBox valor = Control<TextBox>(f, "textBoxValorSP1");
-                TextBox retardo = Control<TextBox>(f, "textBox_ValRETHISP1");
-                valor.Text = "1a2-b.3.4";
-                retardo.Text = "-7x.5";
-                Assert.Equal("12.34", valor.Text);
-                Assert.Equal("7.5", retardo.Text);
-                f.ValidateChildren();
-                Control<Button>(f, "button_Guarda_setp").PerformClick();
-                Assert.Equal("01234", Bytes(161, 5));
-                Assert.Equal("00075", Bytes(181, 5));
-                f.Close();
-            }
-            using (Entrada f = new Entrada())
-            {
-                f.Show();
-                Control<TabControl>(f, "tabControlEntrada").SelectedIndex = 2;
-                Control<RadioButton>(f, "radioPt100").PerformClick();
-                Control<RadioButton>(f, "radiores1").PerformClick();
-                TextBox offset = Control<TextBox>(f, "textBox_offset");
-                offset.Text = "a-1x7";
-                Assert.Equal("-17", offset.Text);
-                f.ValidateChildren();
-                Control<Button>(f, "button_Guarda_Entr").PerformClick();
-                Assert.Equal(";17", Bytes(132, 3));
                 f.Close();
             }
         }
@@ -325,6 +290,112 @@ namespace DALROVEX.Tests
             {
                 Directory.Delete(dir, true);
                 Offline("es");
+            }
+        }
+            /// <summary>Connects the real Principal to the stand-in over the protocol, as the user does.</summary>
+        static void Conectar(Principal p, TestSupport.StandIn s, string protocolo)
+        {
+            p.comboBox_Puerto.Text = s.PortName;
+            p.comboBox_Protocolo.SelectedItem = protocolo;
+            p.Conectar();
+            Assert.True(Principal.Conectado, protocolo);
+        }
+
+        /// <summary>Presses a send button, answers the instrument's reply box and returns its message.</summary>
+        static List<string> Enviar(Button enviar)
+        {
+            List<string> cajas = new List<string>();
+            FieldInfo texto = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)
+                .GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            Con_Dialogos(f => { cajas.Add((string)texto.GetValue(f)); f.DialogResult = DialogResult.OK; }, () => enviar.PerformClick());
+            return cajas;
+        }
+
+        [Fact]
+        public void Entrada_sends_the_input_to_the_instrument_over_ISO_1745()
+        {
+            using (TestSupport.StandIn s = TestSupport.StandIn.Start("DALROVEX"))
+            using (Principal p = new Principal())
+            {
+                p.Show();
+                Conectar(p, s, "ISO 1745");
+                using (Entrada f = new Entrada())
+                {
+                    f.Show();
+                    Control<TabControl>(f, "tabControlEntrada").SelectedIndex = 1;
+                    Control<RadioButton>(f, "radio150mV").PerformClick();
+                    Assert.Equal(new[] { MELRINEX.Clase_Var_Static.La_repuesta_se_ha_cargado_correctamente.Item1 },
+                        Enviar(Control<Button>(f, "buttonEnviaEntrada")));
+                    f.Close();
+                }
+                Assert.Equal("1", Bytes(4, 1));
+                Assert.Equal("2", Bytes(8, 1));
+
+                Conectar(p, s, "ISO 1745");
+                Assert.Equal("1", Bytes(4, 1));            // load cell, read back from the instrument
+                Assert.Equal("2", Bytes(8, 1));            // 150 mV
+            }
+        }
+
+        [Fact]
+        public void Setpoints_sends_the_setpoints_to_the_instrument_over_Modbus_RTU()
+        {
+            using (TestSupport.StandIn s = TestSupport.StandIn.Start("DALROVEX"))
+            using (Principal p = new Principal())
+            {
+                p.Show();
+                Conectar(p, s, "Modbus RTU");
+                using (Setpoints f = new Setpoints())
+                {
+                    f.Show();
+                    Control<TabControl>(f, "tabControl_setpoints").SelectedIndex = 3;
+                    Control<RadioButton>(f, "radioButton_SP4ON").PerformClick();
+                    Control<TextBox>(f, "textBoxValorSP4").Text = "-345";
+                    f.ValidateChildren();
+                    Assert.Equal(new[] { MELRINEX.Clase_Var_Static.La_repuesta_se_ha_cargado_correctamente.Item1 },
+                        Enviar(Control<Button>(f, "button_Envia_Setpoints")));
+                    f.Close();
+                }
+                Conectar(p, s, "Modbus RTU");
+                Assert.Equal("1", Bytes(152, 1));          // SP4 on, read back from the instrument
+                Assert.Equal(";0345", Bytes(176, 5));      // -345
+            }
+        }
+
+        [Theory]
+        [InlineData("ISO 1745")]
+        [InlineData("Modbus RTU")]
+        [InlineData("Modbus TCP")]
+        public void Dinamica_reads_the_instrument_continuously_and_colours_by_the_setpoints(string protocolo)
+        {
+            using (TestSupport.StandIn s = TestSupport.StandIn.Start("DALROVEX"))
+            using (Principal p = new Principal())
+            {
+                p.Show();
+                Conectar(p, s, protocolo);
+                // Run colour red; SP1 HI at 1000 turns green; SP2-SP4 HI at 9000 (red, run colour) stay off.
+                Principal.arrayConf[220] = (byte)'0';
+                Encoding.ASCII.GetBytes("01000090000900009000").CopyTo(Principal.arrayConf, 161);
+                Principal.arrayConf[205] = (byte)'2';
+                Principal.arrayConf[206] = (byte)'1';
+                using (Dinamica f = new Dinamica())
+                {
+                    f.Show();
+                    TextBox display = Control<TextBox>(f, "textBox_Display");
+                    List<string> lecturas = new List<string>();
+                    for (int i = 0; i < 100 && lecturas.Count < 2; i++)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(50);
+                        if (display.Text != "" && !lecturas.Contains(display.Text)) lecturas.Add(display.Text);
+                    }
+                    Assert.Equal(2, lecturas.Count);
+                    foreach (string l in lecturas)
+                        Assert.InRange(int.Parse(l.Replace(".", "")), 1200, 2199);   // the stand-in's readings
+                    Assert.Equal(Color.Green, display.ForeColor);
+                    Assert.Contains(protocolo == "Modbus TCP" ? "IP =127.0.0.1" : "ID =1", Control<TextBox>(f, "textBoxID").Text);
+                    f.Close();
+                }
             }
         }
     }
