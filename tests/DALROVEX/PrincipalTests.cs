@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -168,6 +169,50 @@ namespace DALROVEX.Tests
                 Assert.False(Principal.Conectado);
                 Assert.Same(antes, Principal.arrayConf);
                 Assert.False(p.dinamicaToolStripMenuItem.Enabled);
+            }
+        }
+
+        [Fact]
+        public void Live_reading_shows_the_instruments_value_in_the_alarm_colour_over_each_protocol()
+        {
+            using (var s = TestSupport.StandIn.Start("DALROVEX"))
+            using (Principal p = new Principal())
+            {
+                p.Show();
+                p.comboBox_Puerto.Text = s.PortName;
+                foreach (string protocolo in new[] { "ISO 1745", "Modbus RTU", "Modbus TCP" })
+                {
+                    p.comboBox_Protocolo.SelectedItem = protocolo;
+                    Assert.Empty(Respondiendo(DialogResult.OK, () => p.button_Conectar.PerformClick()));
+                    // SP1 (HI, 0) trips at any reading above 0 and shows green over the red run colour;
+                    // SP2-SP4 (LO, 0) stay off, else their colour "0" would put the run colour back.
+                    Principal.arrayConf[205] = (byte)'2';
+                    for (int i = 154; i <= 156; i++) Principal.arrayConf[i] = (byte)'1';
+                    Principal.arrayConf[145] = (byte)'2';
+                    TextBox display = null;
+                    string texto = null;
+                    System.Drawing.Color color = System.Drawing.Color.Empty;
+                    System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 2500 };
+                    t.Tick += (o, e) =>
+                    {
+                        Dinamica d = Application.OpenForms.OfType<Dinamica>().FirstOrDefault();
+                        if (d == null) return;
+                        display = (TextBox)typeof(Dinamica).GetField("textBox_Display", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d);
+                        texto = display.Text;
+                        color = display.ForeColor;
+                        d.Close();
+                    };
+                    t.Start();
+                    p.dinamicaToolStripMenuItem.PerformClick();
+                    t.Stop();
+                    t.Dispose();
+                    // The stand-in's reading runs from 1200 to 2199 display digits.
+                    int valor = int.Parse(texto.Replace(".", ""));
+                    Assert.InRange(valor, 1200, 2199);
+                    Assert.Equal(System.Drawing.Color.Green, color);
+                    if (protocolo != "ISO 1745")
+                        Assert.Matches(@"^\d\d\.\d\d$", texto);
+                }
             }
         }
     }
