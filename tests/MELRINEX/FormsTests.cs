@@ -1,0 +1,433 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace MELRINEX.Tests
+{
+    /// <summary>
+    /// The sub-forms' jobs through the real forms on Principal's block: set the controls, press the
+    /// buttons, check the bytes in Principal.arrayConf (and, connected, in the instrument).
+    /// </summary>
+    public class FormsTests
+    {
+        static void Poner(int offset, string texto)
+        {
+            Encoding.ASCII.GetBytes(texto).CopyTo(Principal.arrayConf, offset);
+        }
+
+        static string Leer(int offset, int n)
+        {
+            return Encoding.ASCII.GetString(Principal.arrayConf, offset, n);
+        }
+
+        static T C<T>(Form f, string nombre) where T : Control
+        {
+            return (T)f.Controls.Find(nombre, true)[0];
+        }
+
+        static F Mostrar<F>(F f) where F : Form
+        {
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        /// <summary>
+        /// Runs the action while a timer answers what it opens as a user would: each message box
+        /// with the given result, a file dialog with the given name, the print dialog with OK; a
+        /// print preview is noted and closed. Returns the boxes' texts and "preview".
+        /// </summary>
+        static List<string> Responder(DialogResult respuesta, Action accion, string fichero = null)
+        {
+            var vistos = new List<string>();
+            var t = new System.Windows.Forms.Timer { Interval = 200 };
+            BindingFlags bf = BindingFlags.NonPublic | BindingFlags.Instance;
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList())
+                {
+                    if (!f.Visible) continue;
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        vistos.Add((string)f.GetType().GetField("msgbox_text", bf).GetValue(f));
+                        f.DialogResult = respuesta;
+                    }
+                    else if (f is PrintPreviewDialog)
+                    {
+                        vistos.Add("preview");
+                        f.Close();
+                    }
+                    else if (f.GetType().Name == "DialogForm")
+                    {
+                        object dialogo = f.GetType().GetField("owner", bf).GetValue(f);
+                        if (dialogo is FileDialog)
+                        {
+                            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", bf).GetValue(dialogo)).Text = fichero;
+                            ((Button)typeof(FileDialog).GetField("openSaveButton", bf).GetValue(dialogo)).PerformClick();
+                        }
+                        else
+                            f.DialogResult = DialogResult.OK;
+                    }
+                    break;
+                }
+            };
+            t.Start();
+            try { accion(); }
+            finally { t.Stop(); t.Dispose(); }
+            return vistos;
+        }
+
+        /// <summary>Presses the button, answering its boxes; returns their texts.</summary>
+        static List<string> Pulsar(Form f, string boton, DialogResult respuesta = DialogResult.OK)
+        {
+            return Responder(respuesta, () => C<Button>(f, boton).PerformClick());
+        }
+
+        [Fact]
+        public void Every_form_opens_laid_out_in_spanish_english_and_french()
+        {
+            string[] recursos = typeof(Principal).Assembly.GetManifestResourceNames();
+            Func<Form>[] formularios =
+            {
+                () => new AnaOut(), () => new bloqpara(), () => new Colores(), () => new Dinamica(), () => new Display(),
+                () => new Entrada(), () => new Estatica(), () => new Fichero_Configuración(), () => new FunLogicas(),
+                () => new ID_IP(), () => new IP()
+            };
+            Clase_Comunicacions.Protocolo = "ISO 1745";
+            using (new Principal())
+            {
+                var titulos = new HashSet<string>();
+                foreach (string idioma in new[] { "es", "en", "fr" })
+                {
+                    Principal.Idioma = idioma;
+                    Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(idioma);
+                    foreach (Func<Form> crear in formularios)
+                        using (Form f = crear())
+                        {
+                            Assert.Contains("MELRINEX." + f.GetType().Name + ".resources", recursos);
+                            titulos.Add(f.Text);
+                            Sin_Solapes(f);
+                        }
+                }
+                Assert.Equal(3 * formularios.Length, titulos.Count);
+                Principal.Idioma = "es";
+                Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("es");
+            }
+        }
+
+        /// <summary>No two visible controls of one container overlap, and each lies inside it.</summary>
+        static void Sin_Solapes(Control padre)
+        {
+            List<Control> hijos = padre.Controls.Cast<Control>().Where(c => c.Visible || !padre.Visible).ToList();
+            if (padre is TabControl tab)
+                hijos = tab.TabPages.Cast<Control>().ToList();
+            foreach (Control c in hijos)
+            {
+                if (!(padre is Form) && !(padre is TabControl) && !(padre is SplitterPanel))
+                    Assert.True(new Rectangle(Point.Empty, padre.Size).Contains(c.Bounds), padre.Name + "/" + c.Name);
+                if (!(padre is TabControl) && !(c is Label && c.Name == "label2" && padre is ID_IP))
+                    foreach (Control o in hijos.Where(o => o != c && !(o is Label && o.Name == "label2" && padre is ID_IP)))
+                        Assert.False(o.Bounds.IntersectsWith(c.Bounds), padre.Name + ": " + c.Name + " / " + o.Name);
+                if (c is GroupBox || c is Panel || c is TabControl || c is SplitContainer)
+                    Sin_Solapes(c);
+            }
+        }
+    
+        [Fact]
+        public void Entrada_saves_the_input_type_and_count_mode()
+        {
+            using (new Principal())
+            {
+                Poner(4, "000");
+                using (Entrada f = Mostrar(new Entrada()))
+                {
+                    C<RadioButton>(f, "radioButton_PNP").Checked = true;
+                    C<RadioButton>(f, "radioButton_Mupdown").Checked = true;
+                    C<RadioButton>(f, "radioButton_Phas").Checked = true;
+                    Principal.Modifs_Application = false;
+                    Assert.Empty(Pulsar(f, "button_Guarda_Entrada"));
+                    Assert.Equal("3", Leer(4, 1));
+                    Assert.Equal("2", Leer(6, 1));
+                    Assert.Equal("2", Leer(8, 1));
+                    Assert.True(Principal.Modifs_Application);
+                }
+            }
+        }
+
+        [Fact]
+        public void Display_saves_offset_factor_totaliser_and_brightness_and_refuses_an_incomplete_value()
+        {
+            using (new Principal())
+            {
+                Poner(5, "0");
+                Poner(25, "10");
+                Poner(161, "0");
+                using (Display f = Mostrar(new Display()))
+                {
+                    C<NumericUpDown>(f, "numericUpDown_DecDispConta").Value = 2;
+                    MaskedTextBox offset = C<MaskedTextBox>(f, "maskedTextBox_OffsCont");
+                    offset.Text = "01234";
+                    C<MaskedTextBox>(f, "maskedTextBox_FactorCont").Text = "00250";
+                    C<NumericUpDown>(f, "numericUpDown_DecTot").Value = 1;
+                    C<RadioButton>(f, "radioButton_BrilloBaj").Checked = true;
+                    Assert.Empty(Pulsar(f, "button_Guarda_Dsp"));
+                    Assert.Equal("2", Leer(26, 1));
+                    Assert.Equal("01234", Leer(38, 5));
+                    Assert.Equal("00250", Leer(43, 5));
+                    Assert.Equal("1", Leer(27, 1));
+                    Assert.Equal("1", Leer(161, 1));
+
+                    // A half-typed value is refused with the code's message and the last one comes back.
+                    Validar_Incompleto(f, offset, "01234", "012");
+                }
+            }
+        }
+
+        /// <summary>Clicks into the box, leaves it half typed and checks the refusal.</summary>
+        static void Validar_Incompleto(Form f, MaskedTextBox caja, string antes, string tecleado)
+        {
+            MethodInfo raton = f.GetType().GetMethod(caja.Name + "_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
+            MethodInfo validado = f.GetType().GetMethod(caja.Name + "_Validated", BindingFlags.NonPublic | BindingFlags.Instance);
+            raton.Invoke(f, new object[] { caja, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+            caja.Text = tecleado;
+            Assert.False(caja.MaskCompleted);
+            List<string> cajas = Responder(DialogResult.OK, () => validado.Invoke(f, new object[] { caja, EventArgs.Empty }));
+            Assert.Equal(new[] { Clase_Var_Static.Error_en_entrada_de_Datos.Item1 }, cajas);
+            Assert.Equal(antes, new Utils().TreuDecimal(caja.Text));
+        }
+
+        [Fact]
+        public void AnaOut_saves_signed_values_with_the_display_decimals()
+        {
+            using (new Principal())
+            {
+                Poner(26, "2");
+                using (AnaOut f = Mostrar(new AnaOut()))
+                {
+                    MaskedTextBox hi = C<MaskedTextBox>(f, "maskedTextBox_AnaHI");
+                    Assert.Equal("#000.00", hi.Mask);
+                    hi.Text = "-11234";
+                    C<MaskedTextBox>(f, "maskedTextBox_AnaLO").Text = "+00050";
+                    Assert.Empty(Pulsar(f, "button_Guarda_Ana"));
+                    Assert.Equal("/1234", Leer(146, 5)); // the sign code of "-1", then the digits
+                    Assert.Equal("00050", Leer(151, 5));
+                    Validar_Incompleto(f, hi, "-11234", "-1");
+                }
+            }
+        }
+
+        [Fact]
+        public void FunLogicas_saves_the_three_functions_date_and_setpoint()
+        {
+            using (new Principal())
+            {
+                using (FunLogicas f = Mostrar(new FunLogicas()))
+                {
+                    ComboBox flo1 = C<ComboBox>(f, "comboBox_Flo1");
+                    Assert.Equal(15, flo1.Items.Count);
+                    Assert.Equal(4, C<ComboBox>(f, "comboBox_SPnum").Items.Count);
+                    flo1.SelectedIndex = 6;
+                    C<ComboBox>(f, "comboBox_Flo2").SelectedIndex = 11;
+                    C<ComboBox>(f, "comboBox_Flo3").SelectedIndex = 0;
+                    Assert.True(C<GroupBox>(f, "groupBox_Fecha").Enabled);
+                    Assert.True(C<ComboBox>(f, "comboBox_SPnum").Enabled);
+                    C<RadioButton>(f, "radioButton_FechaSI").Checked = true;
+                    C<ComboBox>(f, "comboBox_SPnum").SelectedIndex = 2;
+                    Assert.Empty(Pulsar(f, "button_Guarda_Funlog"));
+                    Assert.Equal("7<1", Leer(165, 3));
+                    Assert.Equal("13", Leer(168, 2));
+                }
+            }
+        }
+    
+        /// <summary>The access code a user reads from his instrument's configuration.</summary>
+        static string Codigo_Del_Equipo()
+        {
+            return new TractaConf().getCodigo(Principal.arrayConf);
+        }
+
+        [Fact]
+        public void Wrong_codes_keep_bloqpara_colores_and_configfab_locked()
+        {
+            using (new Principal())
+            {
+                string malo = Codigo_Del_Equipo() == "0000" ? "1111" : "0000";
+                foreach (bool conectado in new[] { false, true })
+                {
+                    Principal.Conectado = conectado;
+                    var casos = new (Func<Form> crear, string caja, string boton, string[] cerrados)[]
+                    {
+                        (() => new bloqpara(), "textBox_Codigo", "button_Codigo", new[] { "groupBox_TOTAL", "groupBox_PARCIAL", "button_Envia_Conf_BloqPara" }),
+                        (() => new Colores(), "textBox_Codi", "button_CodiOK", new[] { "groupBox_Colores", "button_Envia_Conf_Color" }),
+                        (() => new ConfigFab(), "textBox_Codi74", "button_OK74", new[] { "groupBox_ConFab" }),
+                    };
+                    foreach (var caso in casos)
+                        using (Form f = Mostrar(caso.crear()))
+                        {
+                            C<TextBox>(f, caso.caja).Text = caso.crear() is ConfigFab ? "75" : malo;
+                            Assert.Equal(new[] { Clase_Var_Static.Error_de_codigo.Item1 }, Pulsar(f, caso.boton));
+                            Assert.Equal("", C<TextBox>(f, caso.caja).Text);
+                            foreach (string cerrado in caso.cerrados)
+                                Assert.False(f.Controls.Find(cerrado, true)[0].Enabled, cerrado);
+                        }
+                }
+                Principal.Conectado = false;
+            }
+        }
+
+        [Fact]
+        public void Bloqpara_with_the_access_code_saves_the_lock_bits_and_reads_them_back()
+        {
+            using (new Principal())
+            {
+                Poner(162, "000");
+                using (bloqpara f = Mostrar(new bloqpara()))
+                {
+                    C<TextBox>(f, "textBox_Codigo").Text = Codigo_Del_Equipo();
+                    Assert.Empty(Pulsar(f, "button_Codigo"));
+                    Assert.True(C<GroupBox>(f, "groupBox_PARCIAL").Enabled);
+                    foreach (string n in new[] { "checkBox_SP1", "checkBox_SP3", "checkBox_OFFSET", "checkBox_SALANA", "checkBox_SALRS" })
+                        C<CheckBox>(f, n).Checked = true;
+                    Assert.Empty(Pulsar(f, "button_Guardar_bloqpara"));
+                }
+                Assert.Equal("5", Leer(162, 1)); // SP1 + SP3
+                Assert.Equal(((char)('0' + 2 + 32)).ToString(), Leer(163, 1)); // SALRS + SALANA
+                Assert.Equal("1", Leer(164, 1)); // OFFSET
+                using (bloqpara f = Mostrar(new bloqpara()))
+                {
+                    Assert.True(C<CheckBox>(f, "checkBox_SALANA").Checked);
+                    Assert.True(C<CheckBox>(f, "checkBox_SP3").Checked);
+                    Assert.False(C<CheckBox>(f, "checkBox_SP2").Checked);
+                    Assert.False(C<CheckBox>(f, "checkBox_Total").Checked);
+                }
+            }
+        }
+
+        [Fact]
+        public void Colores_with_the_access_code_saves_the_three_colours()
+        {
+            using (new Principal())
+            {
+                Poner(54, "120");
+                using (Colores f = Mostrar(new Colores()))
+                {
+                    C<TextBox>(f, "textBox_Codi").Text = Codigo_Del_Equipo();
+                    Assert.Empty(Pulsar(f, "button_CodiOK"));
+                    Assert.True(C<GroupBox>(f, "groupBox_Colores").Enabled);
+                    C<RadioButton>(f, "radioButton_RunRoj").Checked = true;
+                    C<RadioButton>(f, "radioButton_ProVer").Checked = true;
+                    C<RadioButton>(f, "radioButton_TotNar").Checked = true;
+                    Assert.Empty(Pulsar(f, "button_Guarda_col"));
+                    Assert.Equal("012", Leer(54, 3));
+                }
+            }
+        }
+
+        static string Ajuste(string clave)
+        {
+            return ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings[clave].Value;
+        }
+
+        [Fact]
+        public void ID_IP_and_IP_keep_the_station_id_and_address_in_the_config()
+        {
+            using (new Principal())
+            {
+                try
+                {
+                    Clase_Comunicacions.Protocolo = "ISO 1745";
+                    using (ID_IP f = Mostrar(new ID_IP()))
+                    {
+                        Assert.Equal(1, C<NumericUpDown>(f, "numericUpDown_ID_IP4").Value);
+                        C<NumericUpDown>(f, "numericUpDown_ID_IP4").Value = 27;
+                        Pulsar(f, "Button_OK");
+                    }
+                    Assert.Equal(27, Clase_Comunicacions.ID);
+                    Assert.Equal(new byte[] { (byte)'2', (byte)'7' }, new[] { Clase_Comunicacions.ID_HI, Clase_Comunicacions.ID_LO });
+                    Assert.Equal("27", Ajuste("ID"));
+
+                    Clase_Comunicacions.Protocolo = "Modbus TCP";
+                    using (ID_IP f = Mostrar(new ID_IP()))
+                    {
+                        C<NumericUpDown>(f, "numericUpDown_IP3").Value = 2;
+                        Pulsar(f, "Button_OK");
+                    }
+                    Assert.Equal("127.0.2.1", Client.server);
+                    Assert.Equal("127.0.2.1", Ajuste("IP"));
+                    Assert.Equal("2", Ajuste("IP3"));
+
+                    using (IP f = Mostrar(new IP()))
+                    {
+                        C<TextBox>(f, "textBoxIP").Text = " 127.0.3.1 ";
+                        Pulsar(f, "Button_OK");
+                    }
+                    Assert.Equal("127.0.3.1", Client.server);
+                    Assert.Equal("127.0.3.1", Ajuste("IP"));
+                }
+                finally
+                {
+                    Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+                    config.AppSettings.Settings["ID"].Value = "1";
+                    config.AppSettings.Settings["IP"].Value = "127.0.0.1";
+                    config.AppSettings.Settings["IP3"].Value = "0";
+                    config.Save(ConfigurationSaveMode.Modified);
+                    ConfigurationManager.RefreshSection("appSettings");
+                    Clase_Comunicacions.ID = 1;
+                    new Clase_Comunicacions().TractaID();
+                    Client.server = "127.0.0.1";
+                }
+            }
+        }
+
+        [Fact]
+        public void Fichero_sheet_in_the_language_saves_doc_and_dtl_that_open_again_and_reaches_print_preview()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "melrinex-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            using (Principal p = new Principal())
+            {
+                try
+                {
+                    Principal.Idioma = "en";
+                    Poner(5, "0");
+                    Poner(54, "102");
+                    byte[] conf = (byte[])Principal.arrayConf.Clone();
+                    using (Fichero_Configuración f = new Fichero_Configuración())
+                    {
+                        // The sheet asks whether to edit the marked fields; Yes makes it editable.
+                        Assert.Equal(new[] { "Modifie the marked spaces?" }, Responder(DialogResult.Yes, () => Mostrar(f)));
+                        RichTextBox hoja = C<RichTextBox>(f, "RTB");
+                        Assert.False(hoja.ReadOnly);
+                        Assert.Contains("Instrument Configuration File", hoja.Text);
+                        Assert.Contains("Run Mode: Green", hoja.Text);
+
+                        Principal.Modifs_Application = true;
+                        Assert.Empty(Responder(DialogResult.OK, () => C<Button>(f, "Guardar").PerformClick(), Path.Combine(dir, "hoja")));
+                        Assert.Equal(new[] { "hoja.doc", "hoja.dtl" }, Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(n => n));
+                        Assert.False(Principal.Modifs_Application);
+                        Assert.StartsWith("{\\rtf", File.ReadAllText(Path.Combine(dir, "hoja.doc")));
+
+                        // Mono's preview reports when no printer is installed; the preview window is reached either way.
+                        Assert.Contains("preview", Responder(DialogResult.OK, () => C<Button>(f, "button1").PerformClick()));
+                    }
+                    Principal.arrayConf = new ConfigFab().array_fabrica();
+                    Assert.Null(p.Abrir_Fichero(Path.Combine(dir, "hoja.dtl")));
+                    Assert.Equal(conf, Principal.arrayConf);
+                }
+                finally
+                {
+                    Principal.Idioma = "es";
+                    Directory.Delete(dir, true);
+                }
+            }
+        }
+    }
+}
