@@ -104,7 +104,8 @@ namespace MELRINEX
         /// As in Display and AnaOut: MouseDown keeps the text without spaces, or the mask (signed
         /// with '+' for the value boxes) when fewer than minimo characters remain; Validated shows
         /// the error and puts that copy back when the mask is left incomplete. The copy is shared
-        /// by all boxes.
+        /// by all boxes. Only a box the user can enter counts: Mono also validates the hidden and
+        /// disabled ones (such as an empty pulse time in latch mode) when the form closes.
         /// </summary>
         private void Copia_MaskedText(MaskedTextBox caja, int minimo, bool signo)
         {
@@ -114,7 +115,7 @@ namespace MELRINEX
 
         private void Valida_MaskedText(MaskedTextBox caja)
         {
-            if (!caja.MaskCompleted)
+            if (caja.CanSelect && !caja.MaskCompleted)
             {
                 MessageBox.Show(Clase_Var_Static.Error_en_entrada_de_Datos.Item1, Clase_Var_Static.Error_en_entrada_de_Datos.Item2, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 caja.Text = Copia_MaskedTexT_X;

@@ -11,8 +11,8 @@ using Xunit;
 namespace MELRINEX.Tests
 {
     /// <summary>
-    /// The main window's jobs through the real Principal: connect, open a .dtl, language, exit
-    /// prompt.
+    /// The main window's jobs through the real Principal: connect (against the stand-in), open a
+    /// .dtl, language, exit prompt.
     /// </summary>
     public class PrincipalTests
     {
@@ -56,6 +56,44 @@ namespace MELRINEX.Tests
             return ruta;
         }
 
+        /// <summary>Port and protocol as the user sets them, then the Conectar button.</summary>
+        static List<string> Conectar(Principal p, string puerto)
+        {
+            Campo<ComboBox>(p, "comboBox_Puerto").Text = puerto;
+            Campo<ComboBox>(p, "comboBox_Protocolo").SelectedItem = "ISO 1745";
+            return Respondiendo(DialogResult.OK, () => Campo<Button>(p, "button_Conectar").PerformClick());
+        }
+
+        [Fact]
+        public void Connects_over_ISO_1745_and_refuses_another_model()
+        {
+            using (Principal p = new Principal())
+            {
+                // The serial wait is taken from the open forms, as when the user presses Conectar.
+                p.Show();
+                byte[] antes = Principal.arrayConf;
+                using (var s = TestSupport.StandIn.Start("MICRAE100"))
+                    Assert.Equal(new[] { Clase_Var_Static.El_equipo_no_es_el_modelo_seleccionado_Error_de_conexion.Item2 }, Conectar(p, s.PortName));
+                Assert.False(Principal.Conectado);
+                Assert.Same(antes, Principal.arrayConf);
+                Assert.False(Campo<ToolStripMenuItem>(p, "toolStripMenuItem_Dinamica").Enabled);
+
+                Principal.Modifs_Application = true;
+                using (var s = TestSupport.StandIn.Start("MELRINEX"))
+                    Assert.Empty(Conectar(p, s.PortName));
+                Assert.True(Principal.Conectado);
+                Assert.Equal("46", Principal.tarjesinst);
+                Assert.True(Principal.arrayConf.Length >= 170);
+                Assert.True(Principal.arrayConf.Skip(4).Take(166).All(b => b >= 0x27 && b <= '9'));
+                Assert.Equal(((char)Principal.arrayConf[5]).ToString(), Principal.modo);
+                Assert.False(Principal.Modifs_Application);
+                Assert.Equal(Clase_Var_Static.Conectado, Campo<Label>(p, "label_Estado").Text);
+                Assert.True(Campo<ToolStripMenuItem>(p, "toolStripMenuItem_Estatica").Enabled);
+                Assert.True(Campo<ToolStripMenuItem>(p, "toolStripMenuItem_Dinamica").Enabled);
+                Principal.Conectado = false;
+            }
+        }
+
         [Fact]
         public void Opens_a_dtl_written_by_the_sheet_and_refuses_another_models()
         {
@@ -89,6 +127,7 @@ namespace MELRINEX.Tests
             Assert.Contains("MELRINEX.Principal.resources", recursos);
             Assert.Contains("MELRINEX.Setpoints.resources", recursos);
             Assert.Contains("MELRINEX.ConfigFab.resources", recursos);
+            Principal.Conectado = false;
             using (Principal p = new Principal())
             {
                 try

@@ -75,6 +75,8 @@ namespace MELRINEX.Tests
                 Assert.Equal("51", Leer(110, 2)); // read and saved unchanged
                 Assert.Equal("1000", Leer(126, 4)); // HI/LO untouched on the CC pages
                 Assert.True(Principal.Modifs_Application);
+                // Saved: closing asks nothing, and the empty pulse boxes out of reach raise no error.
+                Assert.Empty(PrincipalTests.Respondiendo(DialogResult.No, () => f.Close()));
             });
         }
 
@@ -106,6 +108,7 @@ namespace MELRINEX.Tests
         {
             Con_Setpoints("0", f =>
             {
+                Control<TabControl>(f, "tabControl_ContCron").SelectedIndex = 1;
                 MaskedTextBox caja = Control<MaskedTextBox>(f, "maskedTextBox_TotLR2");
                 var tipo = typeof(Setpoints);
                 var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
