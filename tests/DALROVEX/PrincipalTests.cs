@@ -215,5 +215,23 @@ namespace DALROVEX.Tests
                 }
             }
         }
+
+        [Fact]
+        public void Live_reading_without_an_answer_is_empty_with_no_box_or_exception()
+        {
+            // Dinamica reads from a timer tick with no try/catch: a silent instrument must give "".
+            Principal.arrayConf = Principal.Configuracion_Defecto();
+            Clase_Comunicacions.NumPort = "/tmp/ttyDALROVEX-ninguno";
+            Client.server = "127.0.0.1";
+            Estatica e = new Estatica();
+            List<string> lecturas = new List<string>();
+            Assert.Empty(Respondiendo(DialogResult.OK, () =>
+            {
+                lecturas.Add(e.Enviar_Comando(new byte[] { 0x01, 0x30, 0x31, 0x02, 0x30, 0x44, 0x03, 0x77 }));
+                lecturas.Add(e.ModbusRTU_Request(0x8D));
+                lecturas.Add(e.ModbusTCP_Request(0x8D));
+            }));
+            Assert.Equal(new[] { "", "", "" }, lecturas);
+        }
     }
 }
