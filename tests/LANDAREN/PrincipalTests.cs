@@ -68,40 +68,49 @@ namespace LANDAREN.Tests
             }
         }
 
+        static void Leer(Principal p, string protocolo)
+        {
+            Principal.arrayConf = Enumerable.Repeat((byte)'0', 214).ToArray();
+            Control<ComboBox>(p, "comboBox_Protocolo").SelectedItem = protocolo;
+            Assert.Empty(Respondiendo(() => Control<Button>(p, "button_Conectar").PerformClick()));
+            Assert.True(Principal.Conectado, protocolo);
+            Assert.True(Lecturas(p).Enabled);
+            Assert.Equal("CONECTADO", Control<Label>(p, "label_Estado").Text);
+            Assert.Equal("0", Principal.modo);
+        }
+
+        /// <summary>Sends relay 1 on with the given process value from Setpoints, open as the user has it.</summary>
+        static void Enviar(string valor)
+        {
+            using (Setpoints f = new Setpoints())
+            {
+                f.Show();
+                Control<RadioButton>(f, "radioButton_R1CCON").Checked = true;
+                Control<MaskedTextBox>(f, "maskedTextBox_ValProcR1").Text = valor;
+                Assert.Single(Respondiendo(() => Control<Button>(f, "button_EnviaConf_Setpoints").PerformClick()));
+                f.Close();
+            }
+        }
+
         [Fact]
-        public void Reads_the_configuration_over_each_protocol_and_a_sent_setpoint_comes_back()
+        public void Reads_the_configuration_over_each_protocol_and_what_each_sends_comes_back()
         {
             using (var s = TestSupport.StandIn.Start("LANDAREN"))
             using (Principal p = new Principal())
             {
                 p.Show();
                 Control<ComboBox>(p, "comboBox_Puerto").Text = s.PortName;
-                Control<ComboBox>(p, "comboBox_Protocolo").SelectedItem = "ISO 1745";
-                Assert.Empty(Respondiendo(() => Control<Button>(p, "button_Conectar").PerformClick()));
-                Assert.True(Principal.Conectado);
-                Assert.True(Lecturas(p).Enabled);
-                Assert.Equal("CONECTADO", Control<Label>(p, "label_Estado").Text);
-                Assert.Equal(214, Principal.arrayConf.Length);
-
-                // Send from Setpoints, as the user does with the form open: relay 1 on, process value 1234.
-                using (Setpoints f = new Setpoints())
+                string[] protocolos = { "ISO 1745", "Modbus RTU", "Modbus TCP", "ISO 1745" };
+                for (int i = 0; i < protocolos.Length; i++)
                 {
-                    f.Show();
-                    Control<RadioButton>(f, "radioButton_R1CCON").Checked = true;
-                    Control<MaskedTextBox>(f, "maskedTextBox_ValProcR1").Text = "+01234";
-                    Assert.Single(Respondiendo(() => Control<Button>(f, "button_EnviaConf_Setpoints").PerformClick()));
-                    f.Close();
-                }
-
-                foreach (string protocolo in new[] { "Modbus RTU", "Modbus TCP" })
-                {
-                    Principal.arrayConf = Enumerable.Repeat((byte)'0', 214).ToArray();
-                    Control<ComboBox>(p, "comboBox_Protocolo").SelectedItem = protocolo;
-                    Assert.Empty(Respondiendo(() => Control<Button>(p, "button_Conectar").PerformClick()));
-                    Assert.True(Principal.Conectado, protocolo);
-                    Assert.Equal((byte)'1', Principal.arrayConf[148]);
-                    Assert.Equal("01234", Encoding.ASCII.GetString(Principal.arrayConf, 87, 5));
-                    Assert.Equal("0", Principal.modo);
+                    Leer(p, protocolos[i]);
+                    if (i > 0)
+                    {
+                        Assert.Equal((byte)'1', Principal.arrayConf[148]);
+                        Assert.Equal("0" + i + "234", Encoding.ASCII.GetString(Principal.arrayConf, 87, 5));
+                    }
+                    if (i < 3)
+                        Enviar("+0" + (i + 1) + "234");
                 }
             }
         }
