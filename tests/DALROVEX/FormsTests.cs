@@ -86,7 +86,7 @@ namespace DALROVEX.Tests
             foreach (string idioma in new[] { "es", "en", "fr" })
             {
                 Offline(idioma);
-                Form[] abiertos = { new Entrada(), new Setpoints(), new ID_IP(), new Fichero_Configuración() };
+                Form[] abiertos = { new Entrada(), new Setpoints(), new ID_IP(), new Fichero_Configuración(), new Dinamica() };
                 foreach (Form f in abiertos)
                 {
                     Assert.False(string.IsNullOrEmpty(f.Text), f.Name);
@@ -100,11 +100,13 @@ namespace DALROVEX.Tests
                                 idioma + " " + f.Name + "." + h.Name + " " + r + " outside " + padre.ClientRectangle);
                             foreach (Control otro in hijos.Where(o => o != h && o.Visible && h.Visible))
                                 Assert.False(r.IntersectsWith(otro.Bounds), idioma + " " + f.Name + ": " + h.Name + " overlaps " + otro.Name);
-                            if ((h is ButtonBase || h is Label) && h.Text.Length > 0)
-                                Assert.True(TextRenderer.MeasureText(h.Text, h.Font).Width + (h is RadioButton ? 18 : 0) <= h.Width,
+                            if ((h is ButtonBase || h is Label || h is GroupBox) && h.Text.Length > 0)
+                                Assert.True(TextRenderer.MeasureText(h.Text, h.Font).Width + (h is RadioButton || h is GroupBox ? 18 : 0) <= h.Width,
                                     idioma + " " + f.Name + "." + h.Name + " text '" + h.Text + "' wider than " + h.Width);
                         }
                     }
+                    if (f is Dinamica)
+                        ((System.Windows.Forms.Timer)typeof(Dinamica).GetField("timer_Visualitzacio", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Stop();
                     f.Dispose();
                 }
             }
