@@ -75,6 +75,24 @@ namespace LANDAREN.Tests
         static string Leer(int desde, int n) => Encoding.ASCII.GetString(Principal.arrayConf, desde, n);
 
         [Fact]
+        public void Every_form_opens_offline_on_its_own_resources()
+        {
+            string[] recursos = typeof(Principal).Assembly.GetManifestResourceNames();
+            foreach (Type t in new[] { typeof(AnaOut), typeof(Colores), typeof(Comunicaciones), typeof(Display), typeof(Entrada), typeof(Estatica), typeof(FunLogicas) })
+            {
+                Assert.Contains("LANDAREN." + t.Name + ".resources", recursos);
+                Principal.arrayConf = Configuracion('0');
+                using (Form f = (Form)Activator.CreateInstance(t))
+                {
+                    f.Show();
+                    Assert.NotEqual("", f.Text);
+                    Assert.All(f.Controls.Cast<Control>(), c => Assert.True(f.ClientRectangle.Contains(c.Bounds), t.Name + "." + c.Name));
+                    Respondiendo(DialogResult.No, f.Close);
+                }
+            }
+        }
+
+        [Fact]
         public void Logic_function_codes_from_10_up_load_show_and_save_whole()
         {
             byte[] conf = Configuracion('0');
