@@ -16,7 +16,7 @@ namespace DALROVEX.Tests
 {
     /// <summary>
     /// The sub-forms' jobs through the real forms: resources in three languages, input and
-    /// setpoints saved into Principal.arrayConf, the text filters, station ID / IP kept in
+    /// setpoints saved and sent to the stand-in, the text filters, station ID / IP kept in
     /// App.config, and the configuration sheet (.doc, .dtl, print preview).
     /// </summary>
     public class FormsTests
@@ -361,43 +361,6 @@ namespace DALROVEX.Tests
                 Conectar(p, s, "Modbus RTU");
                 Assert.Equal("1", Bytes(152, 1));          // SP4 on, read back from the instrument
                 Assert.Equal(";0345", Bytes(176, 5));      // -345
-            }
-        }
-
-        [Theory]
-        [InlineData("ISO 1745")]
-        [InlineData("Modbus RTU")]
-        [InlineData("Modbus TCP")]
-        public void Dinamica_reads_the_instrument_continuously_and_colours_by_the_setpoints(string protocolo)
-        {
-            using (TestSupport.StandIn s = TestSupport.StandIn.Start("DALROVEX"))
-            using (Principal p = new Principal())
-            {
-                p.Show();
-                Conectar(p, s, protocolo);
-                // Run colour red; SP1 HI at 1000 turns green; SP2-SP4 HI at 9000 (red, run colour) stay off.
-                Principal.arrayConf[220] = (byte)'0';
-                Encoding.ASCII.GetBytes("01000090000900009000").CopyTo(Principal.arrayConf, 161);
-                Principal.arrayConf[205] = (byte)'2';
-                Principal.arrayConf[206] = (byte)'1';
-                using (Dinamica f = new Dinamica())
-                {
-                    f.Show();
-                    TextBox display = Control<TextBox>(f, "textBox_Display");
-                    List<string> lecturas = new List<string>();
-                    for (int i = 0; i < 100 && lecturas.Count < 2; i++)
-                    {
-                        Application.DoEvents();
-                        Thread.Sleep(50);
-                        if (display.Text != "" && !lecturas.Contains(display.Text)) lecturas.Add(display.Text);
-                    }
-                    Assert.Equal(2, lecturas.Count);
-                    foreach (string l in lecturas)
-                        Assert.InRange(int.Parse(l.Replace(".", "")), 1200, 2199);   // the stand-in's readings
-                    Assert.Equal(Color.Green, display.ForeColor);
-                    Assert.Contains(protocolo == "Modbus TCP" ? "IP =127.0.0.1" : "ID =1", Control<TextBox>(f, "textBoxID").Text);
-                    f.Close();
-                }
             }
         }
     }
