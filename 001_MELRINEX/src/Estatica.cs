@@ -151,7 +151,7 @@ namespace MELRINEX
             // Comprobaciones de la disponibilidad de los botones MIN/MAX            
             string misc_modo = rTC.getModo(configs);
 
-            // Modes 0 to 2 have no min, max or probe type. Modes 2 and 3 have no offset or resets.
+            // Modes 0 to 2 have no min, max, resets or probe type. Modes 2 and 3 have no offset.
             // Mode 2 therefore loses all of these.
             if (misc_modo == "0" || misc_modo == "1" || misc_modo == "2")
             {
@@ -164,9 +164,6 @@ namespace MELRINEX
             if (misc_modo == "2" || misc_modo == "3")
             {
                 button_Offset.Enabled = false;
-                button_RstMin.Enabled = false;
-                button_RstMax.Enabled = false;
-                button_TipoTerm.Enabled = false;
             }
             // Modbus RTU overrides everything above and leaves only the reading button enabled.
             // This check must stay last.

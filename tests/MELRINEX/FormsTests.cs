@@ -429,5 +429,151 @@ namespace MELRINEX.Tests
                 }
             }
         }
+    
+        /// <summary>
+        /// Starts the stand-in and connects the real Principal to it over the protocol, as the user
+        /// does (port, protocol, Conectar), then runs the action with the instrument's block loaded.
+        /// </summary>
+        static void Conectado(string protocolo, Action<Principal> accion)
+        {
+            using (var s = TestSupport.StandIn.Start("MELRINEX"))
+            using (Principal p = new Principal())
+            {
+                p.Show();
+                PrincipalTests.Campo<ComboBox>(p, "comboBox_Puerto").Text = s.PortName;
+                PrincipalTests.Campo<ComboBox>(p, "comboBox_Protocolo").SelectedItem = protocolo;
+                try
+                {
+                    Assert.Empty(Responder(DialogResult.OK, () => PrincipalTests.Campo<Button>(p, "button_Conectar").PerformClick()));
+                    Assert.True(Principal.Conectado);
+                    accion(p);
+                }
+                finally
+                {
+                    Principal.Conectado = false;
+                    PrincipalTests.Campo<ComboBox>(p, "comboBox_Protocolo").SelectedItem = "ISO 1745";
+                }
+            }
+        }
+
+        /// <summary>What the instrument holds now, read through the real Clase_Comunicacions.</summary>
+        static string Bloque_Del_Equipo()
+        {
+            return Encoding.ASCII.GetString(new Clase_Comunicacions().Connectar(), 4, 166);
+        }
+
+        [Fact]
+        public void Each_form_sends_its_edit_to_the_instrument_over_Modbus_TCP()
+        {
+            var casos = new (Func<Form> crear, string codigo, string boton, Action<Form> editar, int offset, string esperado)[]
+            {
+                (() => new Entrada(), null, "button_EnviaConf_Entrada", f => C<RadioButton>(f, "radioButton_NPN").Checked = true, 4, "4"),
+                (() => new Display(), null, "button_EnviaConf_Display", f => C<MaskedTextBox>(f, "maskedTextBox_OffsCont").Text = "00321", 38, "00321"),
+                (() => new AnaOut(), null, "button_EnviaConf_ANA", f => C<MaskedTextBox>(f, "maskedTextBox_AnaHI").Text = "+01500", 146, "01500"),
+                (() => new FunLogicas(), null, "button_Envia_Funlog", f => C<ComboBox>(f, "comboBox_Flo3").SelectedIndex = 4, 167, "5"),
+                (() => new bloqpara(), "textBox_Codigo", "button_Envia_Conf_BloqPara", f => C<CheckBox>(f, "checkBox_Total").Checked = true, 162, "oo1"),
+                (() => new Colores(), "textBox_Codi", "button_Envia_Conf_Color", f => C<RadioButton>(f, "radioButton_TotVer").Checked = true, 56, "1"),
+            };
+            Conectado("Modbus TCP", p =>
+            {
+                Assert.Equal("1234", Codigo_Del_Equipo());
+                foreach (var caso in casos)
+                    using (Form f = Mostrar(caso.crear()))
+                    {
+                        if (caso.codigo != null)
+                        {
+                            C<TextBox>(f, caso.codigo).Text = Codigo_Del_Equipo();
+                            Assert.Empty(Pulsar(f, f is bloqpara ? "button_Codigo" : "button_CodiOK"));
+                        }
+                        caso.editar(f);
+                        Assert.Equal(new[] { Clase_Var_Static.La_repuesta_se_ha_cargado_correctamente.Item1 }, Pulsar(f, caso.boton));
+                        Assert.Equal(caso.esperado, Leer(caso.offset, caso.esperado.Length));
+                        Assert.Equal(Encoding.ASCII.GetString(Principal.arrayConf, 4, 166), Bloque_Del_Equipo());
+                    }
+            });
+        }
+
+        [Fact]
+        public void Entrada_sends_over_ISO_1745()
+        {
+            Conectado("ISO 1745", p =>
+            {
+                using (Entrada f = Mostrar(new Entrada()))
+                {
+                    C<RadioButton>(f, "radioButton_Libre").Checked = true;
+                    Assert.Equal(new[] { Clase_Var_Static.La_repuesta_se_ha_cargado_correctamente.Item1 }, Pulsar(f, "button_EnviaConf_Entrada"));
+                    Assert.Equal("6", Leer(4, 1));
+                    Assert.Equal(Encoding.ASCII.GetString(Principal.arrayConf, 4, 166), Bloque_Del_Equipo());
+                }
+            });
+        }
+
+        /// <summary>
+        /// SP4 on the process value, tripping high at 1000 with the given alarm colour (SP1-3 of
+        /// the stand-in's block keep the run colour; the highest setpoint sets the colour).
+        /// </summary>
+        static void Alarma_SP4(string color)
+        {
+            Poner(54, "2"); // run colour orange
+            Poner(82, "00001000"); // SP4 = 1000: sign code at +3, digits at +4..+7
+            Poner(137, "0"); // SP4 compares the process value
+            Poner(141, "0"); // SP4 trips high
+            Poner(145, color);
+        }
+
+        [Fact]
+        public void Estatica_reads_value_max_setpoint_terminal_type_and_resets_the_max_over_ISO_1745()
+        {
+            Conectado("ISO 1745", p =>
+            {
+                Poner(5, "3"); // a tachometer: min, max and resets are offered
+                Alarma_SP4("2");
+                using (Estatica f = Mostrar(new Estatica()))
+                {
+                    TextBox valor = C<TextBox>(f, "textBox_Valor");
+                    var lecturas = new List<int>();
+                    for (int i = 0; i < 3; i++)
+                    {
+                        Assert.Empty(Pulsar(f, "button_Display"));
+                        lecturas.Add(int.Parse(valor.Text));
+                    }
+                    Assert.All(lecturas, v => Assert.InRange(v, 1200, 2199));
+                    Assert.Equal(Color.Green, valor.ForeColor); // above SP4
+                    Pulsar(f, "button_Maximo");
+                    Assert.Equal(lecturas.Max(), int.Parse(valor.Text));
+                    Pulsar(f, "button_RstMax");
+                    Assert.Equal(lecturas.Last(), int.Parse(valor.Text));
+                    Pulsar(f, "button_SP1");
+                    Assert.Equal(0, int.Parse(valor.Text)); // the instrument's own SP1
+                    Pulsar(f, "button_TipoTerm");
+                    Assert.Equal("D-100", valor.Text.Trim());
+                }
+            });
+        }
+
+        [Fact]
+        public void Dinamica_keeps_reading_in_the_setpoint_colour()
+        {
+            Conectado("ISO 1745", p =>
+            {
+                Alarma_SP4("1");
+                using (Dinamica f = Mostrar(new Dinamica()))
+                {
+                    TextBox display = C<TextBox>(f, "textBox_Display");
+                    var vistas = new HashSet<string>();
+                    DateTime fin = DateTime.Now.AddSeconds(6);
+                    while (DateTime.Now < fin && vistas.Count < 3)
+                    {
+                        Application.DoEvents();
+                        if (display.Text != "") vistas.Add(display.Text);
+                        Thread.Sleep(20);
+                    }
+                    Assert.True(vistas.Count >= 3, string.Join("|", vistas));
+                    Assert.All(vistas, v => Assert.InRange(int.Parse(v), 1200, 2199));
+                    Assert.Equal(Color.Red, display.ForeColor);
+                    Assert.Equal("ID =1", C<TextBox>(f, "textBoxID").Text);
+                }
+            });
+        }
     }
 }
