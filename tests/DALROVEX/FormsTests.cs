@@ -86,12 +86,17 @@ namespace DALROVEX.Tests
             foreach (string idioma in new[] { "es", "en", "fr" })
             {
                 Offline(idioma);
-                Form[] abiertos = { new Entrada(), new Setpoints(), new ID_IP(), new Fichero_Configuración(), new Dinamica() };
+                Form[] abiertos = { new Entrada(), new Setpoints(), new ID_IP(), new Dinamica(), new Fichero_Configuración() };
                 foreach (Form f in abiertos)
                 {
                     Assert.False(string.IsNullOrEmpty(f.Text), f.Name);
-                    foreach (Control padre in new Control[] { f }.Concat(Todos(f)).Where(c => !(c is TabControl) && !(c is SplitContainer)))
+                    if (f is Dinamica)
+                        ((System.Windows.Forms.Timer)typeof(Dinamica).GetField("timer_Visualitzacio", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Stop();
+                    // Shown, so that Visible tells what the user sees (the sheet, shown, would ask first).
+                    if (!(f is Fichero_Configuración)) f.Show();
+                    foreach (Control padre in new Control[] { f }.Concat(Todos(f)).Where(c => !(c is TabControl || c is SplitContainer || c is UpDownBase)))
                     {
+                        if (padre is TabPage pagina) ((TabControl)pagina.Parent).SelectedTab = pagina;
                         Control[] hijos = padre.Controls.Cast<Control>().ToArray();
                         foreach (Control h in hijos)
                         {
@@ -105,8 +110,6 @@ namespace DALROVEX.Tests
                                     idioma + " " + f.Name + "." + h.Name + " text '" + h.Text + "' wider than " + h.Width);
                         }
                     }
-                    if (f is Dinamica)
-                        ((System.Windows.Forms.Timer)typeof(Dinamica).GetField("timer_Visualitzacio", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Stop();
                     f.Dispose();
                 }
             }
