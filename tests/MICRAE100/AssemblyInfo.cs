@@ -1,0 +1,2 @@
+// Principal's statics and the communication settings are shared by every test.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
