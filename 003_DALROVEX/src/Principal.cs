@@ -44,6 +44,9 @@ namespace DALROVEX
             if (comboBox_Puerto.Items.Count > 0) comboBox_Puerto.SelectedIndex = 0;
             comboBox_Protocolo.SelectedIndex = 0;
             comboBox_Baudios.SelectedItem = "9600";
+            // ID e IP guardados; después solo los cambia ID_IP.
+            Clase_Comunicacions.ID = int.Parse(ConfigurationManager.AppSettings["ID"]);
+            Client.server = ConfigurationManager.AppSettings["IP"];
             Actualizar_Estado();
         }
 
@@ -70,9 +73,7 @@ namespace DALROVEX
             Clase_Comunicacions.bauds = int.Parse(comboBox_Baudios.Text);
             Clase_Comunicacions.Paridad = Parity.None;
             Clase_Comunicacions.Bit_Datos = 8;
-            Clase_Comunicacions.ID = int.Parse(ConfigurationManager.AppSettings["ID"]);
             new Clase_Comunicacions().TractaID();
-            Client.server = ConfigurationManager.AppSettings["IP"];
         }
 
         private void Actualizar_Estado()
