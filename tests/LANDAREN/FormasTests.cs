@@ -135,6 +135,25 @@ namespace LANDAREN.Tests
                 Assert.Equal("15", eco.Text);
             });
         }
+        [Fact]
+        public void Communication_settings_show_baud_code_id_protocol_delay_and_ip_octets_as_stored()
+        {
+            byte[] conf = Configuracion('0');
+            conf[202] = 10 + 0x30;          // IP octets stored +0x30, the first at 205
+            conf[203] = 1 + 0x30;
+            conf[204] = 168 + 0x30;
+            conf[205] = 192 + 0x30;
+            Encoding.ASCII.GetBytes("17423").CopyTo(conf, 206);     // ID 17, 19200 baud, Modbus RTU, 120 ms
+            Abrir<Comunicaciones>(conf, f =>
+            {
+                Assert.Equal("19200", Control<ComboBox>(f, "comboBox_Bauds").Text);
+                Assert.Equal(17, Control<NumericUpDown>(f, "numericUpDown_ID").Value);
+                Assert.True(Control<RadioButton>(f, "radioButton_ModbusRTU").Checked);
+                Assert.True(Control<RadioButton>(f, "radioButton_Dly120").Checked);
+                Assert.Equal("192.168.1.10", string.Join(".", Enumerable.Range(1, 4).Select(i => Control<TextBox>(f, "textBox_IPByte" + i).Text)));
+            });
+        }
+
         static List<string> Validar(Form f, MaskedTextBox caja, string handler, string texto)
         {
             Invocar(f, handler + "_MouseDown");
