@@ -375,8 +375,6 @@ namespace LANDAREN
             if ((ModO == "2") || (ModO == "3"))
             {
                 button_Offset.Enabled = false;
-                button_RstMin.Enabled = false;
-                button_RstMax.Enabled = false;
             }
 
 

@@ -215,5 +215,24 @@ namespace LANDAREN.Tests
                 }
             }
         }
+
+        [Fact]
+        public void Estatica_resets_the_maximum_in_tacho_mode_over_ISO_1745()
+        {
+            using (StandIn s = StandIn.Start("LANDAREN"))
+            {
+                Principal p = Conectar(s, "ISO 1745");
+                Principal.arrayConf[5] = (byte)'3';     // tacho: min, max and their resets
+                Estatica f = new Estatica();
+                f.Show();
+                double lectura = Numero(Leer(f, "button_Display"));
+                for (int i = 0; i < 9 && lectura >= Numero(Leer(f, "button_Maximo")); i++)
+                    lectura = Numero(Leer(f, "button_Display"));     // a reading below the maximum so far
+                Assert.Equal("OK", Leer(f, "button_RstMax"));
+                Assert.Equal(lectura, Numero(Leer(f, "button_Maximo")));    // the maximum starts again at the reading
+                Cerrar(f);
+                Cerrar(p);
+            }
+        }
     }
 }
