@@ -11,6 +11,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static TestSupport.Ayuda;
 
 namespace DALROVEX.Tests
 {
@@ -21,11 +22,6 @@ namespace DALROVEX.Tests
     /// </summary>
     public class FormsTests
     {
-        internal static T Control<T>(object form, string nombre) where T : Control
-        {
-            return (T)form.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         internal static void Offline(string idioma)
         {
             Thread.CurrentThread.CurrentUICulture = new CultureInfo(idioma);
@@ -123,16 +119,16 @@ namespace DALROVEX.Tests
             using (Entrada f = new Entrada())
             {
                 f.Show();
-                Control<TabControl>(f, "tabControlEntrada").SelectedIndex = 2;
-                Control<RadioButton>(f, "radioTC").PerformClick();
-                Control<RadioButton>(f, "radioTcK").PerformClick();
-                Control<RadioButton>(f, "radiores01").PerformClick();
-                Control<RadioButton>(f, "radioFarenheit").PerformClick();
-                TextBox offset = Control<TextBox>(f, "textBox_offset");
+                Campo<TabControl>(f, "tabControlEntrada").SelectedIndex = 2;
+                Campo<RadioButton>(f, "radioTC").PerformClick();
+                Campo<RadioButton>(f, "radioTcK").PerformClick();
+                Campo<RadioButton>(f, "radiores01").PerformClick();
+                Campo<RadioButton>(f, "radioFarenheit").PerformClick();
+                TextBox offset = Campo<TextBox>(f, "textBox_offset");
                 offset.Text = "x-2.y5";
                 Assert.Equal("-2.5", offset.Text);         // the filter drops what is not a number
                 f.ValidateChildren();
-                Control<Button>(f, "button_Guarda_Entr").PerformClick();
+                Campo<Button>(f, "button_Guarda_Entr").PerformClick();
 
                 Assert.Equal("-2.5", offset.Text);
                 // input temperature, °F, process untouched, thermocouple, load cell untouched, 0.1°, type K
@@ -151,18 +147,18 @@ namespace DALROVEX.Tests
             using (Setpoints f = new Setpoints())
             {
                 f.Show();
-                Control<RadioButton>(f, "radioButton_SP1ON").PerformClick();
-                Control<RadioButton>(f, "radioButton_LOSP1").PerformClick();
-                Control<RadioButton>(f, "radioButton_RETSP1").PerformClick();
-                Control<RadioButton>(f, "radioButton_NaranjaSP1").PerformClick();
-                TextBox valor = Control<TextBox>(f, "textBoxValorSP1");
-                TextBox retardo = Control<TextBox>(f, "textBox_ValRETHISP1");
+                Campo<RadioButton>(f, "radioButton_SP1ON").PerformClick();
+                Campo<RadioButton>(f, "radioButton_LOSP1").PerformClick();
+                Campo<RadioButton>(f, "radioButton_RETSP1").PerformClick();
+                Campo<RadioButton>(f, "radioButton_NaranjaSP1").PerformClick();
+                TextBox valor = Campo<TextBox>(f, "textBoxValorSP1");
+                TextBox retardo = Campo<TextBox>(f, "textBox_ValRETHISP1");
                 valor.Text = "-1a2-.3.4";
                 retardo.Text = "-2x.5";
                 Assert.Equal("-12.34", valor.Text);        // letters, a second sign and a second point dropped
                 Assert.Equal("2.5", retardo.Text);         // a delay has no sign
                 f.ValidateChildren();
-                Control<Button>(f, "button_Guarda_setp").PerformClick();
+                Campo<Button>(f, "button_Guarda_setp").PerformClick();
 
                 Assert.Equal("-012.34", valor.Text);
                 Assert.Equal("0002.5", retardo.Text);
@@ -203,9 +199,9 @@ namespace DALROVEX.Tests
                 using (ID_IP f = new ID_IP())
                 {
                     f.Show();
-                    Assert.Equal(127, Control<NumericUpDown>(f, "numericUpDown_IP1").Value);
-                    Control<NumericUpDown>(f, "numericUpDown_ID_IP4").Value = 2;
-                    Control<Button>(f, "Button_OK").PerformClick();
+                    Assert.Equal(127, Campo<NumericUpDown>(f, "numericUpDown_IP1").Value);
+                    Campo<NumericUpDown>(f, "numericUpDown_ID_IP4").Value = 2;
+                    Campo<Button>(f, "Button_OK").PerformClick();
                     Assert.False(f.Visible);
                 }
                 Assert.Equal("127.0.0.2", Client.server);
@@ -216,11 +212,11 @@ namespace DALROVEX.Tests
                 using (ID_IP f = new ID_IP())
                 {
                     f.Show();
-                    NumericUpDown id = Control<NumericUpDown>(f, "numericUpDown_ID_IP4");
+                    NumericUpDown id = Campo<NumericUpDown>(f, "numericUpDown_ID_IP4");
                     Assert.Equal(1, id.Value);
-                    Assert.False(Control<NumericUpDown>(f, "numericUpDown_IP1").Visible);
+                    Assert.False(Campo<NumericUpDown>(f, "numericUpDown_IP1").Visible);
                     id.Value = 7;
-                    Control<Button>(f, "Button_OK").PerformClick();
+                    Campo<Button>(f, "Button_OK").PerformClick();
                 }
                 Assert.Equal(7, Clase_Comunicacions.ID);
                 Assert.Equal(new[] { (byte)'0', (byte)'7' }, new[] { Clase_Comunicacions.ID_HI, Clase_Comunicacions.ID_LO });
@@ -254,7 +250,7 @@ namespace DALROVEX.Tests
             {
                 using (Fichero_Configuración hoja = new Fichero_Configuración())
                 {
-                    string texto = Control<RichTextBox>(hoja, "RTB").Text;
+                    string texto = Campo<RichTextBox>(hoja, "RTB").Text;
                     Assert.Contains("Company Name:", texto);
                     Assert.Contains("Setpoint 2: ON\nValue: +01234\nMode: HI", texto);
 
@@ -273,8 +269,8 @@ namespace DALROVEX.Tests
                     {
                         hoja.Show();
                         for (int i = 0; i < 20 && vistos.Count == 0; i++) { Application.DoEvents(); Thread.Sleep(100); }
-                        Control<Button>(hoja, "Guardar").PerformClick();
-                        Control<Button>(hoja, "button1").PerformClick();
+                        Campo<Button>(hoja, "Guardar").PerformClick();
+                        Campo<Button>(hoja, "button1").PerformClick();
                     });
                     hoja.Close();
                 }
@@ -327,10 +323,10 @@ namespace DALROVEX.Tests
                 using (Entrada f = new Entrada())
                 {
                     f.Show();
-                    Control<TabControl>(f, "tabControlEntrada").SelectedIndex = 1;
-                    Control<RadioButton>(f, "radio150mV").PerformClick();
+                    Campo<TabControl>(f, "tabControlEntrada").SelectedIndex = 1;
+                    Campo<RadioButton>(f, "radio150mV").PerformClick();
                     Assert.Equal(new[] { MELRINEX.Clase_Var_Static.La_repuesta_se_ha_cargado_correctamente.Item1 },
-                        Enviar(Control<Button>(f, "buttonEnviaEntrada")));
+                        Enviar(Campo<Button>(f, "buttonEnviaEntrada")));
                     f.Close();
                 }
                 Assert.Equal("1", Bytes(4, 1));
@@ -353,12 +349,12 @@ namespace DALROVEX.Tests
                 using (Setpoints f = new Setpoints())
                 {
                     f.Show();
-                    Control<TabControl>(f, "tabControl_setpoints").SelectedIndex = 3;
-                    Control<RadioButton>(f, "radioButton_SP4ON").PerformClick();
-                    Control<TextBox>(f, "textBoxValorSP4").Text = "-345";
+                    Campo<TabControl>(f, "tabControl_setpoints").SelectedIndex = 3;
+                    Campo<RadioButton>(f, "radioButton_SP4ON").PerformClick();
+                    Campo<TextBox>(f, "textBoxValorSP4").Text = "-345";
                     f.ValidateChildren();
                     Assert.Equal(new[] { MELRINEX.Clase_Var_Static.La_repuesta_se_ha_cargado_correctamente.Item1 },
-                        Enviar(Control<Button>(f, "button_Envia_Setpoints")));
+                        Enviar(Campo<Button>(f, "button_Envia_Setpoints")));
                     f.Close();
                 }
                 Conectar(p, s, "Modbus RTU");

@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static TestSupport.Ayuda;
 
 namespace DALROVEX.Tests
 {
@@ -16,39 +17,10 @@ namespace DALROVEX.Tests
     /// </summary>
     public class PrincipalTests
     {
-        /// <summary>
-        /// Runs the action while a timer answers every message box with the given result, closes
-        /// any other dialog the action opens, and returns the boxes' captions.
-        /// </summary>
+        /// <summary>Answers the boxes and closes the other dialogs as Dialogos.Respondiendo does, sparing Principal.</summary>
         static List<string> Respondiendo(DialogResult respuesta, Action accion)
         {
-            List<string> cajas = new List<string>();
-            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 300 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!f.Visible || !f.Modal) continue;
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        cajas.Add(f.Text);
-                        f.DialogResult = respuesta;
-                    }
-                    else if (!(f is Principal) && !Application.OpenForms.Cast<Form>().Any(o => o.GetType().Name == "MessageBoxForm"))
-                        f.Close();
-                }
-            };
-            t.Start();
-            try { accion(); }
-            finally { t.Stop(); t.Dispose(); }
-            return cajas;
-        }
-
-        static string Escribir_Dtl(string modelo, byte[] conf)
-        {
-            string ruta = Path.Combine(Path.GetTempPath(), "dalrovex-" + Guid.NewGuid().ToString("N") + ".dtl");
-            File.WriteAllLines(ruta, new[] { modelo, " Empresa", " 1234", " Equipo", " Descripción", BitConverter.ToString(conf) });
-            return ruta;
+            return TestSupport.Dialogos.Respondiendo(respuesta, accion, respetado: typeof(Principal));
         }
 
         [Fact]

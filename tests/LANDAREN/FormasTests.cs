@@ -6,6 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using MELRINEX;
 using Xunit;
+using static TestSupport.Ayuda;
 
 namespace LANDAREN.Tests
 {
@@ -22,11 +23,6 @@ namespace LANDAREN.Tests
             return conf;
         }
 
-        internal static T Control<T>(Form f, string nombre) where T : Control
-        {
-            return (T)f.Controls.Find(nombre, true).Single();
-        }
-
         internal static void Invocar(Form f, string metodo)
         {
             MethodInfo m = f.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance);
@@ -40,22 +36,8 @@ namespace LANDAREN.Tests
         /// </summary>
         internal static List<string> Respondiendo(DialogResult respuesta, Action accion)
         {
-            List<string> cajas = new List<string>();
-            Timer t = new Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    string texto = string.Join(" ", f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f)));
-                    cajas.Add(f.Text + "|" + texto);
-                    f.DialogResult = respuesta;
-                }
-            };
-            t.Start();
-            try { accion(); }
-            finally { t.Stop(); t.Dispose(); }
-            return cajas;
+            return TestSupport.Dialogos.Respondiendo(respuesta, accion, false, anotar: f => f.Text + "|" + string.Join(" ",
+                f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f))));
         }
 
         /// <summary>Opens the form as Principal does, on conf, runs the action and closes it answering No.</summary>
@@ -72,7 +54,7 @@ namespace LANDAREN.Tests
             }
         }
 
-        static string Leer(int desde, int n) => Encoding.ASCII.GetString(Principal.arrayConf, desde, n);
+        internal static string Leer(int desde, int n) => Encoding.ASCII.GetString(Principal.arrayConf, desde, n);
 
         [Fact]
         public void Every_form_opens_offline_on_its_own_resources()

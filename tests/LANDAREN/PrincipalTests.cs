@@ -1,9 +1,10 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
+using static TestSupport.Ayuda;
+using static TestSupport.Dialogos;
 
 namespace LANDAREN.Tests
 {
@@ -13,35 +14,6 @@ namespace LANDAREN.Tests
     /// </summary>
     public class PrincipalTests
     {
-        /// <summary>
-        /// Runs the action while a timer answers every message box with OK, and returns the boxes' captions.
-        /// </summary>
-        static List<string> Respondiendo(Action accion)
-        {
-            List<string> cajas = new List<string>();
-            Timer t = new Timer { Interval = 300 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (f.Visible && f.Modal && f.GetType().Name == "MessageBoxForm")
-                    {
-                        cajas.Add(f.Text);
-                        f.DialogResult = DialogResult.OK;
-                    }
-                }
-            };
-            t.Start();
-            try { accion(); }
-            finally { t.Stop(); t.Dispose(); }
-            return cajas;
-        }
-
-        static T Control<T>(Form f, string nombre) where T : Control
-        {
-            return (T)f.Controls.Find(nombre, true).Single();
-        }
-
         static ToolStripItem Lecturas(Principal p)
         {
             return ((ToolStripMenuItem)p.MainMenuStrip.Items[0]).DropDownItems["toolStripMenuItem_Estatica"];
@@ -72,7 +44,7 @@ namespace LANDAREN.Tests
         {
             Principal.arrayConf = Enumerable.Repeat((byte)'0', 214).ToArray();
             Control<ComboBox>(p, "comboBox_Protocolo").SelectedItem = protocolo;
-            Assert.Empty(Respondiendo(() => Control<Button>(p, "button_Conectar").PerformClick()));
+            Assert.Empty(Respondiendo(DialogResult.OK, () => Control<Button>(p, "button_Conectar").PerformClick(), false));
             Assert.True(Principal.Conectado, protocolo);
             Assert.True(Lecturas(p).Enabled);
             Assert.Equal("CONECTADO", Control<Label>(p, "label_Estado").Text);
@@ -87,7 +59,7 @@ namespace LANDAREN.Tests
                 f.Show();
                 Control<RadioButton>(f, "radioButton_R1CCON").Checked = true;
                 Control<MaskedTextBox>(f, "maskedTextBox_ValProcR1").Text = valor;
-                Assert.Single(Respondiendo(() => Control<Button>(f, "button_EnviaConf_Setpoints").PerformClick()));
+                Assert.Single(Respondiendo(DialogResult.OK, () => Control<Button>(f, "button_EnviaConf_Setpoints").PerformClick(), false));
                 f.Close();
             }
         }
@@ -123,7 +95,7 @@ namespace LANDAREN.Tests
                 p.Show();
                 byte[] antes = Principal.arrayConf;
                 Control<ComboBox>(p, "comboBox_Protocolo").SelectedItem = "Modbus TCP";
-                Assert.Equal(new[] { "ERROR" }, Respondiendo(() => Control<Button>(p, "button_Conectar").PerformClick()));
+                Assert.Equal(new[] { "ERROR" }, Respondiendo(DialogResult.OK, () => Control<Button>(p, "button_Conectar").PerformClick(), false));
                 Assert.False(Principal.Conectado);
                 Assert.False(Lecturas(p).Enabled);
                 Assert.Same(antes, Principal.arrayConf);

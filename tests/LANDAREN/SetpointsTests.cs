@@ -3,6 +3,8 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
+using static LANDAREN.Tests.FormasTests;
+using static TestSupport.Ayuda;
 
 namespace LANDAREN.Tests
 {
@@ -11,26 +13,9 @@ namespace LANDAREN.Tests
     /// </summary>
     public class SetpointsTests
     {
-        static byte[] Configuracion(char modo)
-        {
-            byte[] conf = Enumerable.Repeat((byte)'0', 214).ToArray();
-            conf[5] = (byte)modo;
-            return conf;
-        }
-
         static void Poner(byte[] conf, int desde, string texto)
         {
             Encoding.ASCII.GetBytes(texto).CopyTo(conf, desde);
-        }
-
-        static string Leer(int desde, int n)
-        {
-            return Encoding.ASCII.GetString(Principal.arrayConf, desde, n);
-        }
-
-        static T Control<T>(Form f, string nombre) where T : Control
-        {
-            return (T)f.Controls.Find(nombre, true).Single();
         }
 
         static void Abrir(byte[] conf, string tarjeta, Action<Setpoints> accion)

@@ -8,6 +8,7 @@ using MELRINEX;
 using TestSupport;
 using Xunit;
 using static LANDAREN.Tests.FormasTests;
+using static TestSupport.Ayuda;
 
 namespace LANDAREN.Tests
 {

@@ -9,6 +9,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static TestSupport.Ayuda;
 
 namespace MELRINEX.Tests
 {
@@ -18,19 +19,14 @@ namespace MELRINEX.Tests
     /// </summary>
     public class FormsTests
     {
-        static void Poner(int offset, string texto)
+        internal static void Poner(int offset, string texto)
         {
             Encoding.ASCII.GetBytes(texto).CopyTo(Principal.arrayConf, offset);
         }
 
-        static string Leer(int offset, int n)
+        internal static string Leer(int offset, int n)
         {
             return Encoding.ASCII.GetString(Principal.arrayConf, offset, n);
-        }
-
-        static T C<T>(Form f, string nombre) where T : Control
-        {
-            return (T)f.Controls.Find(nombre, true)[0];
         }
 
         static F Mostrar<F>(F f) where F : Form
@@ -88,7 +84,7 @@ namespace MELRINEX.Tests
         /// <summary>Presses the button, answering its boxes; returns their texts.</summary>
         static List<string> Pulsar(Form f, string boton, DialogResult respuesta = DialogResult.OK)
         {
-            return Responder(respuesta, () => C<Button>(f, boton).PerformClick());
+            return Responder(respuesta, () => Control<Button>(f, boton).PerformClick());
         }
 
         [Fact]
@@ -149,9 +145,9 @@ namespace MELRINEX.Tests
                 Poner(4, "000");
                 using (Entrada f = Mostrar(new Entrada()))
                 {
-                    C<RadioButton>(f, "radioButton_PNP").Checked = true;
-                    C<RadioButton>(f, "radioButton_Mupdown").Checked = true;
-                    C<RadioButton>(f, "radioButton_Phas").Checked = true;
+                    Control<RadioButton>(f, "radioButton_PNP").Checked = true;
+                    Control<RadioButton>(f, "radioButton_Mupdown").Checked = true;
+                    Control<RadioButton>(f, "radioButton_Phas").Checked = true;
                     Principal.Modifs_Application = false;
                     Assert.Empty(Pulsar(f, "button_Guarda_Entrada"));
                     Assert.Equal("3", Leer(4, 1));
@@ -172,12 +168,12 @@ namespace MELRINEX.Tests
                 Poner(161, "0");
                 using (Display f = Mostrar(new Display()))
                 {
-                    C<NumericUpDown>(f, "numericUpDown_DecDispConta").Value = 2;
-                    MaskedTextBox offset = C<MaskedTextBox>(f, "maskedTextBox_OffsCont");
+                    Control<NumericUpDown>(f, "numericUpDown_DecDispConta").Value = 2;
+                    MaskedTextBox offset = Control<MaskedTextBox>(f, "maskedTextBox_OffsCont");
                     offset.Text = "01234";
-                    C<MaskedTextBox>(f, "maskedTextBox_FactorCont").Text = "00250";
-                    C<NumericUpDown>(f, "numericUpDown_DecTot").Value = 1;
-                    C<RadioButton>(f, "radioButton_BrilloBaj").Checked = true;
+                    Control<MaskedTextBox>(f, "maskedTextBox_FactorCont").Text = "00250";
+                    Control<NumericUpDown>(f, "numericUpDown_DecTot").Value = 1;
+                    Control<RadioButton>(f, "radioButton_BrilloBaj").Checked = true;
                     Assert.Empty(Pulsar(f, "button_Guarda_Dsp"));
                     Assert.Equal("2", Leer(26, 1));
                     Assert.Equal("01234", Leer(38, 5));
@@ -212,10 +208,10 @@ namespace MELRINEX.Tests
                 Poner(26, "2");
                 using (AnaOut f = Mostrar(new AnaOut()))
                 {
-                    MaskedTextBox hi = C<MaskedTextBox>(f, "maskedTextBox_AnaHI");
+                    MaskedTextBox hi = Control<MaskedTextBox>(f, "maskedTextBox_AnaHI");
                     Assert.Equal("#000.00", hi.Mask);
                     hi.Text = "-11234";
-                    C<MaskedTextBox>(f, "maskedTextBox_AnaLO").Text = "+00050";
+                    Control<MaskedTextBox>(f, "maskedTextBox_AnaLO").Text = "+00050";
                     Assert.Empty(Pulsar(f, "button_Guarda_Ana"));
                     Assert.Equal("/1234", Leer(146, 5)); // the sign code of "-1", then the digits
                     Assert.Equal("00050", Leer(151, 5));
@@ -231,16 +227,16 @@ namespace MELRINEX.Tests
             {
                 using (FunLogicas f = Mostrar(new FunLogicas()))
                 {
-                    ComboBox flo1 = C<ComboBox>(f, "comboBox_Flo1");
+                    ComboBox flo1 = Control<ComboBox>(f, "comboBox_Flo1");
                     Assert.Equal(15, flo1.Items.Count);
-                    Assert.Equal(4, C<ComboBox>(f, "comboBox_SPnum").Items.Count);
+                    Assert.Equal(4, Control<ComboBox>(f, "comboBox_SPnum").Items.Count);
                     flo1.SelectedIndex = 6;
-                    C<ComboBox>(f, "comboBox_Flo2").SelectedIndex = 11;
-                    C<ComboBox>(f, "comboBox_Flo3").SelectedIndex = 0;
-                    Assert.True(C<GroupBox>(f, "groupBox_Fecha").Enabled);
-                    Assert.True(C<ComboBox>(f, "comboBox_SPnum").Enabled);
-                    C<RadioButton>(f, "radioButton_FechaSI").Checked = true;
-                    C<ComboBox>(f, "comboBox_SPnum").SelectedIndex = 2;
+                    Control<ComboBox>(f, "comboBox_Flo2").SelectedIndex = 11;
+                    Control<ComboBox>(f, "comboBox_Flo3").SelectedIndex = 0;
+                    Assert.True(Control<GroupBox>(f, "groupBox_Fecha").Enabled);
+                    Assert.True(Control<ComboBox>(f, "comboBox_SPnum").Enabled);
+                    Control<RadioButton>(f, "radioButton_FechaSI").Checked = true;
+                    Control<ComboBox>(f, "comboBox_SPnum").SelectedIndex = 2;
                     Assert.Empty(Pulsar(f, "button_Guarda_Funlog"));
                     Assert.Equal("7<1", Leer(165, 3));
                     Assert.Equal("13", Leer(168, 2));
@@ -272,9 +268,9 @@ namespace MELRINEX.Tests
                     foreach (var caso in casos)
                         using (Form f = Mostrar(caso.crear()))
                         {
-                            C<TextBox>(f, caso.caja).Text = caso.crear() is ConfigFab ? "75" : malo;
+                            Control<TextBox>(f, caso.caja).Text = caso.crear() is ConfigFab ? "75" : malo;
                             Assert.Equal(new[] { Clase_Var_Static.Error_de_codigo.Item1 }, Pulsar(f, caso.boton));
-                            Assert.Equal("", C<TextBox>(f, caso.caja).Text);
+                            Assert.Equal("", Control<TextBox>(f, caso.caja).Text);
                             foreach (string cerrado in caso.cerrados)
                                 Assert.False(f.Controls.Find(cerrado, true)[0].Enabled, cerrado);
                         }
@@ -291,11 +287,11 @@ namespace MELRINEX.Tests
                 Poner(162, "000");
                 using (bloqpara f = Mostrar(new bloqpara()))
                 {
-                    C<TextBox>(f, "textBox_Codigo").Text = Codigo_Del_Equipo();
+                    Control<TextBox>(f, "textBox_Codigo").Text = Codigo_Del_Equipo();
                     Assert.Empty(Pulsar(f, "button_Codigo"));
-                    Assert.True(C<GroupBox>(f, "groupBox_PARCIAL").Enabled);
+                    Assert.True(Control<GroupBox>(f, "groupBox_PARCIAL").Enabled);
                     foreach (string n in new[] { "checkBox_SP1", "checkBox_SP3", "checkBox_OFFSET", "checkBox_SALANA", "checkBox_SALRS" })
-                        C<CheckBox>(f, n).Checked = true;
+                        Control<CheckBox>(f, n).Checked = true;
                     Assert.Empty(Pulsar(f, "button_Guardar_bloqpara"));
                 }
                 Assert.Equal("5", Leer(162, 1)); // SP1 + SP3
@@ -303,10 +299,10 @@ namespace MELRINEX.Tests
                 Assert.Equal("1", Leer(164, 1)); // OFFSET
                 using (bloqpara f = Mostrar(new bloqpara()))
                 {
-                    Assert.True(C<CheckBox>(f, "checkBox_SALANA").Checked);
-                    Assert.True(C<CheckBox>(f, "checkBox_SP3").Checked);
-                    Assert.False(C<CheckBox>(f, "checkBox_SP2").Checked);
-                    Assert.False(C<CheckBox>(f, "checkBox_Total").Checked);
+                    Assert.True(Control<CheckBox>(f, "checkBox_SALANA").Checked);
+                    Assert.True(Control<CheckBox>(f, "checkBox_SP3").Checked);
+                    Assert.False(Control<CheckBox>(f, "checkBox_SP2").Checked);
+                    Assert.False(Control<CheckBox>(f, "checkBox_Total").Checked);
                 }
             }
         }
@@ -319,12 +315,12 @@ namespace MELRINEX.Tests
                 Poner(54, "120");
                 using (Colores f = Mostrar(new Colores()))
                 {
-                    C<TextBox>(f, "textBox_Codi").Text = Codigo_Del_Equipo();
+                    Control<TextBox>(f, "textBox_Codi").Text = Codigo_Del_Equipo();
                     Assert.Empty(Pulsar(f, "button_CodiOK"));
-                    Assert.True(C<GroupBox>(f, "groupBox_Colores").Enabled);
-                    C<RadioButton>(f, "radioButton_RunRoj").Checked = true;
-                    C<RadioButton>(f, "radioButton_ProVer").Checked = true;
-                    C<RadioButton>(f, "radioButton_TotNar").Checked = true;
+                    Assert.True(Control<GroupBox>(f, "groupBox_Colores").Enabled);
+                    Control<RadioButton>(f, "radioButton_RunRoj").Checked = true;
+                    Control<RadioButton>(f, "radioButton_ProVer").Checked = true;
+                    Control<RadioButton>(f, "radioButton_TotNar").Checked = true;
                     Assert.Empty(Pulsar(f, "button_Guarda_col"));
                     Assert.Equal("012", Leer(54, 3));
                 }
@@ -346,8 +342,8 @@ namespace MELRINEX.Tests
                     Clase_Comunicacions.Protocolo = "ISO 1745";
                     using (ID_IP f = Mostrar(new ID_IP()))
                     {
-                        Assert.Equal(1, C<NumericUpDown>(f, "numericUpDown_ID_IP4").Value);
-                        C<NumericUpDown>(f, "numericUpDown_ID_IP4").Value = 27;
+                        Assert.Equal(1, Control<NumericUpDown>(f, "numericUpDown_ID_IP4").Value);
+                        Control<NumericUpDown>(f, "numericUpDown_ID_IP4").Value = 27;
                         Pulsar(f, "Button_OK");
                     }
                     Assert.Equal(27, Clase_Comunicacions.ID);
@@ -357,7 +353,7 @@ namespace MELRINEX.Tests
                     Clase_Comunicacions.Protocolo = "Modbus TCP";
                     using (ID_IP f = Mostrar(new ID_IP()))
                     {
-                        C<NumericUpDown>(f, "numericUpDown_IP3").Value = 2;
+                        Control<NumericUpDown>(f, "numericUpDown_IP3").Value = 2;
                         Pulsar(f, "Button_OK");
                     }
                     Assert.Equal("127.0.2.1", Client.server);
@@ -366,7 +362,7 @@ namespace MELRINEX.Tests
 
                     using (IP f = Mostrar(new IP()))
                     {
-                        C<TextBox>(f, "textBoxIP").Text = " 127.0.3.1 ";
+                        Control<TextBox>(f, "textBoxIP").Text = " 127.0.3.1 ";
                         Pulsar(f, "Button_OK");
                     }
                     Assert.Equal("127.0.3.1", Client.server);
@@ -404,19 +400,19 @@ namespace MELRINEX.Tests
                     {
                         // The sheet asks whether to edit the marked fields; Yes makes it editable.
                         Assert.Equal(new[] { "Modifie the marked spaces?" }, Responder(DialogResult.Yes, () => Mostrar(f)));
-                        RichTextBox hoja = C<RichTextBox>(f, "RTB");
+                        RichTextBox hoja = Control<RichTextBox>(f, "RTB");
                         Assert.False(hoja.ReadOnly);
                         Assert.Contains("Instrument Configuration File", hoja.Text);
                         Assert.Contains("Run Mode: Green", hoja.Text);
 
                         Principal.Modifs_Application = true;
-                        Assert.Empty(Responder(DialogResult.OK, () => C<Button>(f, "Guardar").PerformClick(), Path.Combine(dir, "hoja")));
+                        Assert.Empty(Responder(DialogResult.OK, () => Control<Button>(f, "Guardar").PerformClick(), Path.Combine(dir, "hoja")));
                         Assert.Equal(new[] { "hoja.doc", "hoja.dtl" }, Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(n => n));
                         Assert.False(Principal.Modifs_Application);
                         Assert.StartsWith("{\\rtf", File.ReadAllText(Path.Combine(dir, "hoja.doc")));
 
                         // Mono's preview reports when no printer is installed; the preview window is reached either way.
-                        Assert.Contains("preview", Responder(DialogResult.OK, () => C<Button>(f, "button1").PerformClick()));
+                        Assert.Contains("preview", Responder(DialogResult.OK, () => Control<Button>(f, "button1").PerformClick()));
                     }
                     Principal.arrayConf = new ConfigFab().array_fabrica();
                     Assert.Null(p.Abrir_Fichero(Path.Combine(dir, "hoja.dtl")));
@@ -440,18 +436,18 @@ namespace MELRINEX.Tests
             using (Principal p = new Principal())
             {
                 p.Show();
-                PrincipalTests.Campo<ComboBox>(p, "comboBox_Puerto").Text = s.PortName;
-                PrincipalTests.Campo<ComboBox>(p, "comboBox_Protocolo").SelectedItem = protocolo;
+                Campo<ComboBox>(p, "comboBox_Puerto").Text = s.PortName;
+                Campo<ComboBox>(p, "comboBox_Protocolo").SelectedItem = protocolo;
                 try
                 {
-                    Assert.Empty(Responder(DialogResult.OK, () => PrincipalTests.Campo<Button>(p, "button_Conectar").PerformClick()));
+                    Assert.Empty(Responder(DialogResult.OK, () => Campo<Button>(p, "button_Conectar").PerformClick()));
                     Assert.True(Principal.Conectado);
                     accion(p);
                 }
                 finally
                 {
                     Principal.Conectado = false;
-                    PrincipalTests.Campo<ComboBox>(p, "comboBox_Protocolo").SelectedItem = "ISO 1745";
+                    Campo<ComboBox>(p, "comboBox_Protocolo").SelectedItem = "ISO 1745";
                 }
             }
         }
@@ -467,12 +463,12 @@ namespace MELRINEX.Tests
         {
             var casos = new (Func<Form> crear, string codigo, string boton, Action<Form> editar, int offset, string esperado)[]
             {
-                (() => new Entrada(), null, "button_EnviaConf_Entrada", f => C<RadioButton>(f, "radioButton_NPN").Checked = true, 4, "4"),
-                (() => new Display(), null, "button_EnviaConf_Display", f => C<MaskedTextBox>(f, "maskedTextBox_OffsCont").Text = "00321", 38, "00321"),
-                (() => new AnaOut(), null, "button_EnviaConf_ANA", f => C<MaskedTextBox>(f, "maskedTextBox_AnaHI").Text = "+01500", 146, "01500"),
-                (() => new FunLogicas(), null, "button_Envia_Funlog", f => C<ComboBox>(f, "comboBox_Flo3").SelectedIndex = 4, 167, "5"),
-                (() => new bloqpara(), "textBox_Codigo", "button_Envia_Conf_BloqPara", f => C<CheckBox>(f, "checkBox_Total").Checked = true, 162, "oo1"),
-                (() => new Colores(), "textBox_Codi", "button_Envia_Conf_Color", f => C<RadioButton>(f, "radioButton_TotVer").Checked = true, 56, "1"),
+                (() => new Entrada(), null, "button_EnviaConf_Entrada", f => Control<RadioButton>(f, "radioButton_NPN").Checked = true, 4, "4"),
+                (() => new Display(), null, "button_EnviaConf_Display", f => Control<MaskedTextBox>(f, "maskedTextBox_OffsCont").Text = "00321", 38, "00321"),
+                (() => new AnaOut(), null, "button_EnviaConf_ANA", f => Control<MaskedTextBox>(f, "maskedTextBox_AnaHI").Text = "+01500", 146, "01500"),
+                (() => new FunLogicas(), null, "button_Envia_Funlog", f => Control<ComboBox>(f, "comboBox_Flo3").SelectedIndex = 4, 167, "5"),
+                (() => new bloqpara(), "textBox_Codigo", "button_Envia_Conf_BloqPara", f => Control<CheckBox>(f, "checkBox_Total").Checked = true, 162, "oo1"),
+                (() => new Colores(), "textBox_Codi", "button_Envia_Conf_Color", f => Control<RadioButton>(f, "radioButton_TotVer").Checked = true, 56, "1"),
             };
             Conectado("Modbus TCP", p =>
             {
@@ -482,7 +478,7 @@ namespace MELRINEX.Tests
                     {
                         if (caso.codigo != null)
                         {
-                            C<TextBox>(f, caso.codigo).Text = Codigo_Del_Equipo();
+                            Control<TextBox>(f, caso.codigo).Text = Codigo_Del_Equipo();
                             Assert.Empty(Pulsar(f, f is bloqpara ? "button_Codigo" : "button_CodiOK"));
                         }
                         caso.editar(f);
@@ -500,7 +496,7 @@ namespace MELRINEX.Tests
             {
                 using (Entrada f = Mostrar(new Entrada()))
                 {
-                    C<RadioButton>(f, "radioButton_Libre").Checked = true;
+                    Control<RadioButton>(f, "radioButton_Libre").Checked = true;
                     Assert.Equal(new[] { Clase_Var_Static.La_repuesta_se_ha_cargado_correctamente.Item1 }, Pulsar(f, "button_EnviaConf_Entrada"));
                     Assert.Equal("6", Leer(4, 1));
                     Assert.Equal(Encoding.ASCII.GetString(Principal.arrayConf, 4, 166), Bloque_Del_Equipo());
@@ -530,7 +526,7 @@ namespace MELRINEX.Tests
                 Alarma_SP4("2");
                 using (Estatica f = Mostrar(new Estatica()))
                 {
-                    TextBox valor = C<TextBox>(f, "textBox_Valor");
+                    TextBox valor = Control<TextBox>(f, "textBox_Valor");
                     var lecturas = new List<int>();
                     for (int i = 0; i < 3; i++)
                     {
@@ -559,7 +555,7 @@ namespace MELRINEX.Tests
                 Alarma_SP4("1");
                 using (Dinamica f = Mostrar(new Dinamica()))
                 {
-                    TextBox display = C<TextBox>(f, "textBox_Display");
+                    TextBox display = Control<TextBox>(f, "textBox_Display");
                     var vistas = new HashSet<string>();
                     DateTime fin = DateTime.Now.AddSeconds(6);
                     while (DateTime.Now < fin && vistas.Count < 3)
@@ -571,7 +567,7 @@ namespace MELRINEX.Tests
                     Assert.True(vistas.Count >= 3, string.Join("|", vistas));
                     Assert.All(vistas, v => Assert.InRange(int.Parse(v), 1200, 2199));
                     Assert.Equal(Color.Red, display.ForeColor);
-                    Assert.Equal("ID =1", C<TextBox>(f, "textBoxID").Text);
+                    Assert.Equal("ID =1", Control<TextBox>(f, "textBoxID").Text);
                 }
             });
         }

@@ -3,10 +3,11 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static TestSupport.Ayuda;
+using static TestSupport.Dialogos;
 
 namespace MELRINEX.Tests
 {
@@ -16,46 +17,6 @@ namespace MELRINEX.Tests
     /// </summary>
     public class PrincipalTests
     {
-        internal static T Campo<T>(object form, string nombre)
-        {
-            return (T)form.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        /// <summary>
-        /// Runs the action while a timer answers every message box with the given result, closes
-        /// any other dialog the action opens, and returns the boxes' captions.
-        /// </summary>
-        internal static List<string> Respondiendo(DialogResult respuesta, Action accion)
-        {
-            List<string> cajas = new List<string>();
-            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 300 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!f.Visible || !f.Modal) continue;
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        cajas.Add(f.Text);
-                        f.DialogResult = respuesta;
-                    }
-                    else if (!Application.OpenForms.Cast<Form>().Any(o => o.GetType().Name == "MessageBoxForm"))
-                        f.Close();
-                }
-            };
-            t.Start();
-            try { accion(); }
-            finally { t.Stop(); t.Dispose(); }
-            return cajas;
-        }
-
-        static string Escribir_Dtl(string modelo, byte[] conf)
-        {
-            string ruta = Path.Combine(Path.GetTempPath(), "melrinex-" + Guid.NewGuid().ToString("N") + ".dtl");
-            File.WriteAllLines(ruta, new[] { modelo, " Empresa", " 1234", " Equipo", " Descripción", BitConverter.ToString(conf) });
-            return ruta;
-        }
-
         /// <summary>Port and protocol as the user sets them, then the Conectar button.</summary>
         static List<string> Conectar(Principal p, string puerto)
         {

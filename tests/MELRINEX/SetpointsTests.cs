@@ -1,6 +1,8 @@
-using System.Text;
 using System.Windows.Forms;
 using Xunit;
+using static MELRINEX.Tests.FormsTests;
+using static TestSupport.Ayuda;
+using static TestSupport.Dialogos;
 
 namespace MELRINEX.Tests
 {
@@ -10,21 +12,6 @@ namespace MELRINEX.Tests
     /// </summary>
     public class SetpointsTests
     {
-        static void Poner(int offset, string texto)
-        {
-            Encoding.ASCII.GetBytes(texto).CopyTo(Principal.arrayConf, offset);
-        }
-
-        static string Leer(int offset, int n)
-        {
-            return Encoding.ASCII.GetString(Principal.arrayConf, offset, n);
-        }
-
-        static T Control<T>(Form f, string nombre) where T : Control
-        {
-            return (T)f.Controls.Find(nombre, true)[0];
-        }
-
         /// <summary>A Principal for Idioma and the factory block, then the form on the given block.</summary>
         static void Con_Setpoints(string modo, System.Action<Setpoints> accion)
         {
@@ -76,7 +63,7 @@ namespace MELRINEX.Tests
                 Assert.Equal("1000", Leer(126, 4)); // HI/LO untouched on the CC pages
                 Assert.True(Principal.Modifs_Application);
                 // Saved: closing asks nothing, and the empty pulse boxes out of reach raise no error.
-                Assert.Empty(PrincipalTests.Respondiendo(DialogResult.No, () => f.Close()));
+                Assert.Empty(Respondiendo(DialogResult.No, () => f.Close()));
             });
         }
 
@@ -114,7 +101,7 @@ namespace MELRINEX.Tests
                 var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
                 tipo.GetMethod("maskedTextBox_TotLR2_MouseDown", flags).Invoke(f, new object[] { caja, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
                 caja.Text = "12";
-                var cajas = PrincipalTests.Respondiendo(DialogResult.OK,
+                var cajas = Respondiendo(DialogResult.OK,
                     () => tipo.GetMethod("maskedTextBox_TotLR2_Validated", flags).Invoke(f, new object[] { caja, System.EventArgs.Empty }));
                 Assert.Single(cajas);
                 Assert.Equal("3456", caja.Text);

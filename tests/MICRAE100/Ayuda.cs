@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 
 namespace MICRAE100.Tests
@@ -11,9 +12,9 @@ namespace MICRAE100.Tests
     /// </summary>
     static class Ayuda
     {
-        internal static T Campo<T>(object form, string nombre)
+        internal static string Texto(int desde, int n)
         {
-            return (T)form.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            return Encoding.ASCII.GetString(Principal.arrayConf, desde, n);
         }
 
         static IEnumerable<Control> Todos(Control c)

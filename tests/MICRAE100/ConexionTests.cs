@@ -1,11 +1,11 @@
 using System;
 using System.Linq;
-using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using TestSupport;
 using Xunit;
 using static MICRAE100.Tests.Ayuda;
+using static TestSupport.Ayuda;
 
 namespace MICRAE100.Tests
 {
@@ -20,11 +20,6 @@ namespace MICRAE100.Tests
         public void Dispose() { Parar(); }
 
         const string Cargada = "REPUESTA EQUIPO: La configuración se ha cargado correctamente";
-
-        static string Texto(int desde, int n)
-        {
-            return Encoding.ASCII.GetString(Principal.arrayConf, desde, n);
-        }
 
         /// <summary>Chooses the link in the main window and presses Connect, as the user does.</summary>
         static void Conectar(Principal p, string puerto, string protocolo)

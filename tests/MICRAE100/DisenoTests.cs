@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using static MICRAE100.Tests.Ayuda;
+using static TestSupport.Ayuda;
 
 namespace MICRAE100.Tests
 {

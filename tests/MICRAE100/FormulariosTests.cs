@@ -8,6 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using static MICRAE100.Tests.Ayuda;
+using static TestSupport.Ayuda;
 
 namespace MICRAE100.Tests
 {
@@ -19,11 +20,6 @@ namespace MICRAE100.Tests
         public FormulariosTests() { Empezar(); }
 
         public void Dispose() { Parar(); }
-
-        static string Texto(int desde, int n)
-        {
-            return Encoding.ASCII.GetString(Principal.arrayConf, desde, n);
-        }
 
         static void Poner(int desde, string valor)
         {

@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using static MICRAE100.Tests.Ayuda;
+using static TestSupport.Ayuda;
 
 namespace MICRAE100.Tests
 {
@@ -18,13 +19,6 @@ namespace MICRAE100.Tests
         public PrincipalTests() { Empezar(); }
 
         public void Dispose() { Parar(); }
-
-        internal static string Escribir_Dtl(string modelo, byte[] conf)
-        {
-            string ruta = Path.Combine(Path.GetTempPath(), "micrae100-" + Guid.NewGuid().ToString("N") + ".dtl");
-            File.WriteAllLines(ruta, new[] { modelo, " Empresa", " 1234", " Equipo", " Descripción", BitConverter.ToString(conf) });
-            return ruta;
-        }
 
         [Fact]
         public void Opens_a_dtl_and_refuses_another_models_file()
