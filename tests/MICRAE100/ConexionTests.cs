@@ -53,7 +53,7 @@ namespace MICRAE100.Tests
         }
 
         [Fact]
-        public void Connect_refuses_another_model_and_reports_a_silent_line()
+        public void Connect_refuses_another_model_and_a_wrong_ID()
         {
             using (Principal p = new Principal())
             {
@@ -64,8 +64,23 @@ namespace MICRAE100.Tests
                 Assert.False(Principal.Conectado);
                 Assert.Equal("DESCONECTADO", Campo<Label>(p, "label_Estado").Text);
 
-                var cajas = Respondiendo(DialogResult.OK, () => Conectar(p, "/tmp/ttyMICRAE100-ninguno", "Modbus RTU"));
-                Assert.StartsWith("ERROR: ERROR DE COMUNICACIÓN: Verificar communicación PC y equipo (", cajas.Single());
+                // The stand-in answers station 1 only: station 2 gets no reply.
+                int id = Clase_Comunicacions.ID;
+                Clase_Comunicacions.ID = 2;
+                new Clase_Comunicacions().TractaID();
+                try
+                {
+                    using (StandIn s = StandIn.Start("MICRAE100"))
+                    {
+                        var cajas = Respondiendo(DialogResult.OK, () => Conectar(p, s.PortName, "Modbus RTU"));
+                        Assert.StartsWith("ERROR: ERROR DE COMUNICACIÓN: Verificar communicación PC y equipo (", cajas.Single());
+                    }
+                }
+                finally
+                {
+                    Clase_Comunicacions.ID = id;
+                    new Clase_Comunicacions().TractaID();
+                }
                 Assert.False(Principal.Conectado);
                 Assert.False(Campo<ToolStripMenuItem>(p, "toolStripMenuItem_Estatica").Enabled);
             }
