@@ -29,6 +29,24 @@ namespace TestSupport
             File.WriteAllLines(ruta, new[] { modelo, " Empresa", " 1234", " Equipo", " Descripción", BitConverter.ToString(conf) });
             return ruta;
         }
+
+        /// <summary>
+        /// Runs the action with the local clock in a time zone where it is now 15:xx, so that a
+        /// 12-hour time (03:xx) tells itself from the 24-hour one.
+        /// </summary>
+        internal static void Por_La_Tarde(Action accion)
+        {
+            string tz = Environment.GetEnvironmentVariable("TZ");
+            int horas = (15 - DateTime.UtcNow.Hour + 24) % 24;
+            Environment.SetEnvironmentVariable("TZ", "Etc/GMT" + (horas > 12 ? "+" + (24 - horas) : "-" + horas));
+            TimeZoneInfo.ClearCachedData();
+            try { accion(); }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", tz);
+                TimeZoneInfo.ClearCachedData();
+            }
+        }
     }
 
     static class Dialogos

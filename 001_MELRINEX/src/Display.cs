@@ -146,15 +146,15 @@ namespace MELRINEX
                     }
                     totONOFF = config.getTotONOFF(this.configs);
                     // Assigning Value raises ValueChanged when the value differs from the current
-                    // one. The handler writes the static field and the mask again, to the same
-                    // values chosen above.
+                    // one. The handler writes the static field and the mask again, which drops the
+                    // box's text under Mono, so each Value is set before its Text.
                     this.numericUpDown_DecDispConta.Value = decDsp;
                     this.maskedTextBox_OffsCont.Text = offset;
-                    this.maskedTextBox_FactorCont.Text = fact;
                     this.numericUpDown_DecFact.Value = decDspFact;
+                    this.maskedTextBox_FactorCont.Text = fact;
                     this.numericUpDown_DecTot.Value = decTot;
-                    this.maskedTextBox_FacTot.Text = factTot;
                     this.numericUpDown_DecFacTot.Value = decFactTot;
+                    this.maskedTextBox_FacTot.Text = factTot;
 
                     // Setting Checked raises the radio button's CheckedChanged handler, which also
                     // writes totONOFF and the group's visibility.
@@ -242,14 +242,16 @@ namespace MELRINEX
                             maskedTextBox_FactFrec.Mask = "0.0000";
                             break;
                     }
-                    this.maskedTextBox_FactFrec.Text = fact;
+                    // Loaded here too: ValueChanged does not fire when the value is already the same.
+                    decFacFrec = decDspFact;
                     this.numericUpDown_decFacFrec.Value = decDspFact;
+                    this.maskedTextBox_FactFrec.Text = fact;
                     this.maskedTextBox_Tave.Text = tavefrec;
                     this.maskedTextBox_Tlim.Text = tlimfrec;
                     totONOFF = config.getTotONOFF(this.configs);
                     this.numericUpDown_DecTotFrec.Value = decTot;
-                    this.maskedTextBox_FacTotFrec.Text = factTot;
                     this.numericUpDown_DecFacTotFrec.Value = decFactTot;
+                    this.maskedTextBox_FacTotFrec.Text = factTot;
 
                     if (totONOFF == "0")
                     {
@@ -310,14 +312,16 @@ namespace MELRINEX
                             maskedTextBox_FactFrec.Mask = "0.0000";
                             break;
                     }
-                    this.maskedTextBox_FactFrec.Text = fact;
+                    // Loaded here too: ValueChanged does not fire when the value is already the same.
+                    decFacFrec = decDspFact;
                     this.numericUpDown_decFacFrec.Value = decDspFact;
+                    this.maskedTextBox_FactFrec.Text = fact;
                     this.maskedTextBox_Tave.Text = tavefrec;
                     this.maskedTextBox_Tlim.Text = tlimfrec;
                     totONOFF = config.getTotONOFF(this.configs);
                     this.numericUpDown_DecTotFrec.Value = decTot;
-                    this.maskedTextBox_FacTotFrec.Text = factTot;
                     this.numericUpDown_DecFacTotFrec.Value = decFactTot;
+                    this.maskedTextBox_FacTotFrec.Text = factTot;
 
                     if (totONOFF == "0")
                     {

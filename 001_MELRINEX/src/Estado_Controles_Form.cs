@@ -54,8 +54,8 @@ namespace MELRINEX
                 // out of the snapshot.
                 if (Control_X is GroupBox)
                 {
-                    // Inside a top-level group, only TextBox, RadioButton, ComboBox, MaskedTextBox
-                    // and NumericUpDown children are read.
+                    // Inside a top-level group, only TextBox, RadioButton, CheckBox, ComboBox,
+                    // MaskedTextBox and NumericUpDown children are read.
                     foreach (Control Control_X_Group_X in Control_X.Controls)
                     {
                         if (Control_X_Group_X is TextBox)
@@ -70,6 +70,18 @@ namespace MELRINEX
                             RadioButton radio_x = (RadioButton)Control_X_Group_X;
 
                             if (radio_x.Checked)
+                            {
+                                stado = stado + "1";
+                            }
+                            else
+                            {
+                                stado = stado + "0";
+                            }
+                        }
+                        if (Control_X_Group_X is CheckBox)
+                        {
+                            CheckBox check_x = (CheckBox)Control_X_Group_X;
+                            if (check_x.Checked)
                             {
                                 stado = stado + "1";
                             }

@@ -392,6 +392,8 @@ namespace MELRINEX
 
                     break;
             }
+            textBox_Valor.ForeColor = Color.Red;
+            textBox_Valor.Text = Display_Estatico;
         }
         //==================================================================================================
         // Display Minimo.
@@ -821,8 +823,8 @@ namespace MELRINEX
                     break;
 
                 case "Modbus RTU":
-                    // Reset and probe type are not offered over RTU. In Modbus TCP no case
-                    // matches, so the previous text is shown.
+                case "Modbus TCP":
+                    // Reset and probe type are not offered over Modbus.
                     Display_Estatico = "Not Available";
 
                     break;
@@ -887,6 +889,7 @@ namespace MELRINEX
                     break;
 
                 case "Modbus RTU":
+                case "Modbus TCP":
                     Display_Estatico = "Not Available";
 
                     break;
@@ -922,6 +925,7 @@ namespace MELRINEX
                     break;
 
                 case "Modbus RTU":
+                case "Modbus TCP":
                     Display_Estatico = "Not Available";
 
                     break;

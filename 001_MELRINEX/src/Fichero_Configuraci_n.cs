@@ -32,6 +32,7 @@ namespace MELRINEX
         private string impEntrada;
         private string impEscalaCronometro;
         private string impDecDisplay;
+        private string impFrecMaxMin;
         private string impModoTacRate;
         private string impPPR;
         private string impFrecImput;
@@ -252,17 +253,15 @@ namespace MELRINEX
                     if (TOTONOFF == "1") impModo = "Frecuencimetro con Totalizador";
                     else impModo = "Frecuencimetro sin Totalizador";
 
-                    // For the frequency meter, decd here selects the range text. In the display
-                    // section further down, the same field is overwritten with the decimal
-                    // pattern, which the display section prints. The input section is written
-                    // later than both, so it also shows the pattern.
+                    // For the frequency meter, decd here selects the range text. The display
+                    // section further down sets the decimal pattern in impDecDisplay.
                     switch (decd)
                     {
-                        case 0: impDecDisplay = "Max: 19 KHz (Sin relés) Min: 1Hz"; break;
+                        case 0: impFrecMaxMin = "Max: 19 KHz (Sin relés) Min: 1Hz"; break;
 
-                        case 1: impDecDisplay = "Max: 9999.9Hz Min: 0.1Hz"; break;
+                        case 1: impFrecMaxMin = "Max: 9999.9Hz Min: 0.1Hz"; break;
 
-                        case 2: impDecDisplay = "Max: 999.99Hz Min: 0.01Hz"; break;
+                        case 2: impFrecMaxMin = "Max: 999.99Hz Min: 0.01Hz"; break;
                     }
                     break;
 
@@ -393,9 +392,7 @@ namespace MELRINEX
                 case "3":
                     impFactDisp = imp_FactorSalidaDisp.Insert(5 - decFactor, ".");
 
-                    // For frequency meter and tachometer, this replaces the range text set above
-                    // with the display point pattern. decd values outside 0 to 4 leave the earlier
-                    // text in place.
+                    // For frequency meter and tachometer, this sets the display point pattern.
                     switch (decd)
                     {
                         case 0: impDecDisplay = "xxxxx."; break;
@@ -917,8 +914,7 @@ namespace MELRINEX
             // the order written.
             RTB.SelectedText += "\n ";
             RTB.SelectedText += "Archivo: " + Principal.Fichero_Config + "  (...\\...\\.doc)\n ";
-            // "hh" is the 12-hour clock, and this format has no AM/PM marker.
-            RTB.SelectedText += "Fecha: " + DateTime.Now.ToString("dd-MM-yyyy  hh:mm") + "\n ";
+            RTB.SelectedText += "Fecha: " + DateTime.Now.ToString("dd-MM-yyyy  HH:mm") + "\n ";
 
             // Cambio_Texto finds these four label texts again and takes whatever follows the first
             // colon on the same line. Renaming a label here also requires changing it there.
@@ -971,7 +967,7 @@ namespace MELRINEX
 
             if (modelo == "2")
             {
-                RTB.SelectedText += "Frecuencia Max-Min: " + this.impDecDisplay + "\n";
+                RTB.SelectedText += "Frecuencia Max-Min: " + this.impFrecMaxMin + "\n";
             }
 
             if (modelo == "3")
@@ -1310,11 +1306,11 @@ namespace MELRINEX
 
                     switch (decd)
                     {
-                        case 0: impDecDisplay = "Max: 19 KHz (Sin relés) Min: 1Hz"; break;
+                        case 0: impFrecMaxMin = "Max: 19 KHz (Sans relais) Min: 1Hz"; break;
 
-                        case 1: impDecDisplay = "Max: 9999.9Hz Min: 0.1Hz"; break;
+                        case 1: impFrecMaxMin = "Max: 9999.9Hz Min: 0.1Hz"; break;
 
-                        case 2: impDecDisplay = "Max: 999.99Hz Min: 0.01Hz"; break;
+                        case 2: impFrecMaxMin = "Max: 999.99Hz Min: 0.01Hz"; break;
                     }
                     break;
 
@@ -1931,7 +1927,7 @@ namespace MELRINEX
 
             RTB.SelectedText += "\n ";
             RTB.SelectedText += "Fichier: " + Principal.Fichero_Config + "  (...\\...\\.doc)\n ";
-            RTB.SelectedText += "Date: " + DateTime.Now.ToString("dd-MM-yyyy  hh:mm") + "\n ";
+            RTB.SelectedText += "Date: " + DateTime.Now.ToString("dd-MM-yyyy  HH:mm") + "\n ";
 
             // No space after the colon, so the yellow field starts right after it. Cambio_Texto
             // searches for the label with this exact spelling.
@@ -1977,7 +1973,7 @@ namespace MELRINEX
 
             if (modelo == "2")
             {
-                RTB.SelectedText += "Fréquence Max-Min: " + this.impDecDisplay + "\n";
+                RTB.SelectedText += "Fréquence Max-Min: " + this.impFrecMaxMin + "\n";
             }
 
             if (modelo == "3")
@@ -2313,11 +2309,11 @@ namespace MELRINEX
 
                     switch (decd)
                     {
-                        case 0: impDecDisplay = "Max: 19 KHz (Sin relés) Min: 1Hz"; break;
+                        case 0: impFrecMaxMin = "Max: 19 KHz (No relays) Min: 1Hz"; break;
 
-                        case 1: impDecDisplay = "Max: 9999.9Hz Min: 0.1Hz"; break;
+                        case 1: impFrecMaxMin = "Max: 9999.9Hz Min: 0.1Hz"; break;
 
-                        case 2: impDecDisplay = "Max: 999.99Hz Min: 0.01Hz"; break;
+                        case 2: impFrecMaxMin = "Max: 999.99Hz Min: 0.01Hz"; break;
                     }
                     break;
 
@@ -2934,7 +2930,7 @@ namespace MELRINEX
 
             RTB.SelectedText += "\n ";
             RTB.SelectedText += "File Path: " + Principal.Fichero_Config + "  (...\\...\\.doc)\n ";
-            RTB.SelectedText += "Date: " + DateTime.Now.ToString("dd-MM-yyyy  hh:mm") + "\n ";
+            RTB.SelectedText += "Date: " + DateTime.Now.ToString("dd-MM-yyyy  HH:mm") + "\n ";
 
             // No space after the colon here either. The English label in Cambio_Texto must match
             // it.
@@ -2980,7 +2976,7 @@ namespace MELRINEX
 
             if (modelo == "2")
             {
-                RTB.SelectedText += "Frequency Max-Min: " + this.impDecDisplay + "\n";
+                RTB.SelectedText += "Frequency Max-Min: " + this.impFrecMaxMin + "\n";
             }
 
             if (modelo == "3")
@@ -3289,14 +3285,12 @@ namespace MELRINEX
             {
                 if (Guardar.ShowDialog() == DialogResult.OK && Guardar.FileName.Length > 0)
                 {
-                    // Every ".doc" and ".dtl" in the path is removed and ".doc" is added back. For
-                    // example, "a.doc" and "a.dtl" become "a.doc", and "a" becomes "a.doc".
-                    Guardar.FileName = Guardar.FileName.Replace(".doc", "").Replace(".dtl", "");
-                    Guardar.FileName = Guardar.FileName + ".doc";
+                    // The extension chosen in the dialog is replaced: "a.dtl" and "a" become "a.doc".
+                    Guardar.FileName = Path.ChangeExtension(Guardar.FileName, ".doc");
                     RTB.SaveFile(Guardar.FileName, RichTextBoxStreamType.RichText);
 
                     string Datos2 = Guardar.FileName;
-                    Datos2 = Datos2.Replace(".doc", "");
+                    Datos2 = Path.ChangeExtension(Datos2, null);
 
                     // File.Create overwrites an existing .dtl of the same name.
                     FileStream fs2 = File.Create(Datos2 + ".dtl");

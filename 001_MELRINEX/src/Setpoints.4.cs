@@ -156,9 +156,8 @@ namespace MELRINEX
                 // the user cannot pick it.
                 radioButton_TempFTR1.Checked = true;
                 radioButton_HistFTR1.Enabled = false;
-                // This delay mask is not the same as the "00.0" used in process mode, and the same
-                // shortened string is shown through it.
-                maskedTextBox_TempHistR1.Mask = "0.00";
+                // The totaliser delay is shown through "00.0", as the mode switch and the sheet read it.
+                maskedTextBox_TempHistR1.Mask = "00.0";
                 String hdly = TDlyHisSP1.Remove(0, 2);
                 maskedTextBox_TempHistR1.Text = hdly;
             }
@@ -333,8 +332,6 @@ namespace MELRINEX
                 }
                 radioButton_TempFTR2.Checked = true;
                 radioButton_HistFTR2.Enabled = false;
-                // Setpoint 2 uses "00.0" for the totaliser delay, while setpoints 1, 3 and 4 use
-                // "0.00" here.
                 maskedTextBox_TempHistR2.Mask = "00.0";
                 String hdly = TDlyHisSP2.Remove(0, 2);
                 maskedTextBox_TempHistR2.Text = hdly;
@@ -501,7 +498,7 @@ namespace MELRINEX
                 }
                 radioButton_TempFTR3.Checked = true;
                 radioButton_HistFTR3.Enabled = false;
-                maskedTextBox_TempHistR3.Mask = "0.00";
+                maskedTextBox_TempHistR3.Mask = "00.0";
                 // The delay string needs at least 2 characters or Remove throws.
                 String hdly = TDlyHisSP3.Remove(0, 2);
                 maskedTextBox_TempHistR3.Text = hdly;
@@ -668,7 +665,7 @@ namespace MELRINEX
                 }
                 radioButton_TempFTR4.Checked = true;
                 radioButton_HistFTR4.Enabled = false;
-                maskedTextBox_TempHistR4.Mask = "0.00";
+                maskedTextBox_TempHistR4.Mask = "00.0";
                 // The delay string needs at least 2 characters or Remove throws.
                 String hdly = TDlyHisSP4.Remove(0, 2);
                 maskedTextBox_TempHistR4.Text = hdly;

@@ -166,24 +166,35 @@ namespace MELRINEX.Tests
                 Poner(5, "0");
                 Poner(25, "10");
                 Poner(161, "0");
+                Poner(43, "01500"); // factor 0150.0, as an instrument's block may hold it
+                Poner(48, "1");
                 using (Display f = Mostrar(new Display()))
                 {
+                    Assert.Equal("0150.0", Control<MaskedTextBox>(f, "maskedTextBox_FactorCont").Text);
                     Control<NumericUpDown>(f, "numericUpDown_DecDispConta").Value = 2;
                     MaskedTextBox offset = Control<MaskedTextBox>(f, "maskedTextBox_OffsCont");
                     offset.Text = "01234";
-                    Control<MaskedTextBox>(f, "maskedTextBox_FactorCont").Text = "00250";
                     Control<NumericUpDown>(f, "numericUpDown_DecTot").Value = 1;
                     Control<RadioButton>(f, "radioButton_BrilloBaj").Checked = true;
                     Assert.Empty(Pulsar(f, "button_Guarda_Dsp"));
                     Assert.Equal("2", Leer(26, 1));
                     Assert.Equal("01234", Leer(38, 5));
-                    Assert.Equal("00250", Leer(43, 5));
+                    Assert.Equal("01500", Leer(43, 5));
+                    Assert.Equal("1", Leer(48, 1));
                     Assert.Equal("1", Leer(27, 1));
                     Assert.Equal("1", Leer(161, 1));
 
                     // A half-typed value is refused with the code's message and the last one comes back.
                     Validar_Incompleto(f, offset, "01234", "012");
                 }
+
+                // The frequency page saves the factor decimals it loaded, not those of a previous form.
+                Poner(5, "2");
+                using (Display f = Mostrar(new Display())) { }
+                Poner(48, "0");
+                using (Display f = Mostrar(new Display()))
+                    Assert.Empty(Pulsar(f, "button_Guarda_Dsp"));
+                Assert.Equal("0", Leer(48, 1));
             }
         }
 
@@ -293,6 +304,9 @@ namespace MELRINEX.Tests
                     foreach (string n in new[] { "checkBox_SP1", "checkBox_SP3", "checkBox_OFFSET", "checkBox_SALANA", "checkBox_SALRS" })
                         Control<CheckBox>(f, n).Checked = true;
                     Assert.Empty(Pulsar(f, "button_Guardar_bloqpara"));
+                    // A lock ticked after the save is asked about on closing; No leaves it unsaved.
+                    Control<CheckBox>(f, "checkBox_SP2").Checked = true;
+                    Assert.Equal(new[] { Clase_Var_Static.Guardar_configuración.Item1 }, Responder(DialogResult.No, () => f.Close()));
                 }
                 Assert.Equal("5", Leer(162, 1)); // SP1 + SP3
                 Assert.Equal(((char)('0' + 2 + 32)).ToString(), Leer(163, 1)); // SALRS + SALANA
@@ -393,10 +407,13 @@ namespace MELRINEX.Tests
                 try
                 {
                     Principal.Idioma = "en";
-                    Poner(5, "0");
+                    Poner(5, "2"); // a frequency meter, with one display decimal: its range line
+                    Poner(26, "1");
                     Poner(54, "102");
                     byte[] conf = (byte[])Principal.arrayConf.Clone();
-                    using (Fichero_Configuración f = new Fichero_Configuración())
+                    Fichero_Configuración f = null;
+                    Por_La_Tarde(() => f = new Fichero_Configuración());
+                    using (f)
                     {
                         // The sheet asks whether to edit the marked fields; Yes makes it editable.
                         Assert.Equal(new[] { "Modifie the marked spaces?" }, Responder(DialogResult.Yes, () => Mostrar(f)));
@@ -404,6 +421,8 @@ namespace MELRINEX.Tests
                         Assert.False(hoja.ReadOnly);
                         Assert.Contains("Instrument Configuration File", hoja.Text);
                         Assert.Contains("Run Mode: Green", hoja.Text);
+                        Assert.Matches(@"Date: \d\d-\d\d-\d{4}  1[56]:\d\d", hoja.Text);
+                        Assert.Contains("Frequency Max-Min: Max: 9999.9Hz Min: 0.1Hz", hoja.Text);
 
                         Principal.Modifs_Application = true;
                         Assert.Empty(Responder(DialogResult.OK, () => Control<Button>(f, "Guardar").PerformClick(), Path.Combine(dir, "hoja")));
@@ -518,7 +537,7 @@ namespace MELRINEX.Tests
         }
 
         [Fact]
-        public void Estatica_reads_value_max_setpoint_terminal_type_and_resets_the_max_over_ISO_1745()
+        public void Estatica_reads_value_max_setpoint_terminal_type_offset_and_resets_the_max_over_ISO_1745()
         {
             Conectado("ISO 1745", p =>
             {
@@ -543,6 +562,12 @@ namespace MELRINEX.Tests
                     Assert.Equal(0, int.Parse(valor.Text)); // the instrument's own SP1
                     Pulsar(f, "button_TipoTerm");
                     Assert.Equal("D-100", valor.Text.Trim());
+                }
+                Poner(5, "0"); // a counter: the offset is offered
+                using (Estatica f = Mostrar(new Estatica()))
+                {
+                    Pulsar(f, "button_Offset");
+                    Assert.Equal(Leer(38, 5), Control<TextBox>(f, "textBox_Valor").Text.Trim()); // the instrument's own offset
                 }
             });
         }

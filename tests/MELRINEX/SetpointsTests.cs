@@ -87,6 +87,18 @@ namespace MELRINEX.Tests
                 Assert.Equal("00077", Leer(100, 5)); // hysteresis: 5 digits
                 Assert.Equal("0000", Leer(138, 4)); // activation untouched on the FT pages
                 Assert.Equal("00123456", Leer(66, 8)); // SP2 total unchanged
+
+                // As a total, SP1 shows and saves its delay through the same "00.0".
+                Poner(134, "1");
+                using (Setpoints g = new Setpoints())
+                {
+                    g.Show();
+                    MaskedTextBox retardo = Control<MaskedTextBox>(g, "maskedTextBox_TempHistR1");
+                    Assert.Equal("03.4", retardo.Text);
+                    retardo.Text = "02.5";
+                    Control<Button>(g, "button_Guarda_Setpoints").PerformClick();
+                }
+                Assert.Equal("00025", Leer(90, 5));
             });
         }
 
