@@ -165,16 +165,16 @@ namespace MICRAE100
             tipoEnt = "0";
             // A new input type always starts at range "0", the first button of the matching tab.
             Rango = "0";
-            tabPage_Volt.Parent = tabControl_Entrada;
             tabPage_Amper.Parent = null;
+            tabPage_Volt.Parent = tabControl_Entrada;
         }
 
         private void radioButton_VAC_CheckedChanged(object sender, EventArgs e)
         {
             tipoEnt = "1";
             Rango = "0";
-            tabPage_Volt.Parent = tabControl_Entrada;
             tabPage_Amper.Parent = null;
+            tabPage_Volt.Parent = tabControl_Entrada;
         }
 
         private void radioButton_ADC_CheckedChanged(object sender, EventArgs e)

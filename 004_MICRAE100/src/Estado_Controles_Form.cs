@@ -42,14 +42,18 @@ namespace MICRAE100
                 if (control is GroupBox)
                 {
                    
-                    // Inside a GroupBox, CheckBoxes are not read, so toggling one leaves the
-                    // string unchanged.
                     foreach (Control control2 in control.Controls)
                     {
                         if (control2 is TextBox)
                         {
                            
                             cumulador_direcciones += (control2.Text);
+                        }
+                        if (control2 is CheckBox)
+                        {
+                            CheckBox checkbox = (CheckBox)control2;
+                            if (checkbox.Checked) { cumulador_direcciones += ("1"); }
+                            else { cumulador_direcciones += ("0"); }
                         }
                         if (control2 is RadioButton)// y radis button
                         {

@@ -417,9 +417,7 @@ namespace MICRAE100
             /////////////////////...................NOMBRE Y FECHA..............................//////////////////////           
             RTB.SelectedText += "\n ";
             RTB.SelectedText += "Archivo: " + Principal.Fichero_Config + "  (...\\...\\.doc)\n ";
-            // Uses "hh", a 12-hour clock with no AM/PM marker, so morning and afternoon times
-            // print the same.
-            RTB.SelectedText += "Fecha: " + System.DateTime.Now.ToString("dd-MM-yyyy  hh:mm") + "\n ";
+            RTB.SelectedText += "Fecha: " + System.DateTime.Now.ToString("dd-MM-yyyy  HH:mm") + "\n ";
             RTB.SelectedText += "Nombre de La empresa: ";
             RTB.SelectedText += Fondo_Amarillo(Nombre_Empresa);
             RTB.SelectedText += Fondo_Transparente() + "\n ";
@@ -869,7 +867,7 @@ namespace MICRAE100
             /////////////////////...................NOMBRE Y FECHA..............................//////////////////////           
             RTB.SelectedText += "\n ";
             RTB.SelectedText += "Fichier: " + Principal.Fichero_Config + "  (...\\...\\.doc)\n ";
-            RTB.SelectedText += "Date: " + System.DateTime.Now.ToString("dd-MM-yyyy  hh:mm") + "\n ";
+            RTB.SelectedText += "Date: " + System.DateTime.Now.ToString("dd-MM-yyyy  HH:mm") + "\n ";
             RTB.SelectedText += "Nom Entreprise:";
             RTB.SelectedText += Fondo_Amarillo(Nombre_Empresa);
             RTB.SelectedText += Fondo_Transparente() + "\n ";
@@ -1143,24 +1141,23 @@ namespace MICRAE100
             else if (Round == "2") impRound = "10";
             int Cr = T.getColorRun(config);
             int Cp = T.getColorProg(config);
-            // These colour names are the same Spanish words the Spanish sheet uses.
             switch (Cr)
             {
                 case 0:
-                    impColorRUN = "Rojo"; break;
+                    impColorRUN = "Red"; break;
                 case 1:
-                    impColorRUN = "Verde"; break;
+                    impColorRUN = "Green"; break;
                 case 2:
-                    impColorRUN = "Naranja"; break;
+                    impColorRUN = "Orange"; break;
             }
             switch (Cp)
             {
                 case 0:
-                    impColorPROG = "Rojo"; break;
+                    impColorPROG = "Red"; break;
                 case 1:
-                    impColorPROG = "Verde"; break;
+                    impColorPROG = "Green"; break;
                 case 2:
-                    impColorPROG = "Naranja"; break;
+                    impColorPROG = "Orange"; break;
             }
             #region Setpoint1ConfigParams
             string SP1value = T.get5bytes(config, 58);      //valor SP1
@@ -1323,7 +1320,7 @@ namespace MICRAE100
             /////////////////////...................NOMBRE Y FECHA..............................//////////////////////           
             RTB.SelectedText += "\n ";
             RTB.SelectedText += "File Path: " + Principal.Fichero_Config + "  (...\\...\\.doc)\n ";
-            RTB.SelectedText += "Date: " + System.DateTime.Now.ToString("dd-MM-yyyy  hh:mm") + "\n ";
+            RTB.SelectedText += "Date: " + System.DateTime.Now.ToString("dd-MM-yyyy  HH:mm") + "\n ";
             RTB.SelectedText += "Company Name:";
             RTB.SelectedText += Fondo_Amarillo(Nombre_Empresa);
             RTB.SelectedText += Fondo_Transparente() + "\n ";
@@ -1523,15 +1520,14 @@ namespace MICRAE100
                 // test already fails.
                 if (SF.ShowDialog() == DialogResult.OK & SF.FileName.Length > 0)
                 {
-                    // Every ".doc" in the path is stripped before one is appended again, so
-                    // "panel" and "panel.doc" both become "panel.doc".
-                    SF.FileName = SF.FileName.Replace(".doc", "");
-                    SF.FileName += ".doc";
+                    // The extension chosen in the dialog is replaced, so "panel" and
+                    // "panel.dtl" both become "panel.doc".
+                    SF.FileName = Path.ChangeExtension(SF.FileName, ".doc");
                     RTB.SaveFile(SF.FileName, RichTextBoxStreamType.RichText);
 
                     string Fichero;
                     Fichero = SF.FileName;
-                    Fichero = Fichero.Replace(".doc", "");
+                    Fichero = Path.ChangeExtension(Fichero, null);
 
                     // The data file shares the sheet's base name with ".dtl" in place of ".doc",
                     // e.g. "C:\x\panel.doc" gives "C:\x\panel.dtl".

@@ -96,6 +96,7 @@ namespace MICRAE100
                     throw new ArgumentException();
                 arrayConf = conf;
                 Conectado = true;
+                Fichero_Config = "";
                 Modifs_Application = false;
                 this.Estado_Conexion();
             }

@@ -40,8 +40,10 @@ namespace MICRAE100.Tests
                 foreach (string protocolo in new[] { "ISO 1745", "Modbus RTU" })
                 {
                     Principal.arrayConf = null;
+                    Principal.Fichero_Config = "hoja1.dtl";
                     Assert.Empty(Respondiendo(DialogResult.OK, () => Conectar(p, s.PortName, protocolo)));
                     Assert.True(Principal.Conectado, protocolo);
+                    Assert.Equal("", Principal.Fichero_Config); // the exit prompt names no file
                     Assert.Equal("CONECTADO", Campo<Label>(p, "label_Estado").Text);
                     Assert.True(Campo<ToolStripMenuItem>(p, "toolStripMenuItem_Estatica").Enabled);
                     Assert.Equal("46", Principal.tarjesinst);

@@ -34,6 +34,9 @@ namespace MICRAE100.Tests
             {
                 f.Show();
                 Campo<RadioButton>(f, "radioButton_ADC").Checked = true;
+                Campo<RadioButton>(f, "radioButton_VDC").Checked = true;
+                Assert.True(Campo<RadioButton>(f, "radioButton_2DC").Visible); // after a current type, the voltage ranges show
+                Campo<RadioButton>(f, "radioButton_ADC").Checked = true;
                 Campo<RadioButton>(f, "radioButton_100mV").Checked = true;
                 Campo<Button>(f, "button_Guarda_Entrada").PerformClick();
                 Assert.Equal("23", Texto(4, 2));
@@ -176,7 +179,9 @@ namespace MICRAE100.Tests
                     Campo<CheckBox>(f, "checkBox_SALANA").Checked = true;
                     Campo<CheckBox>(f, "checkBox_FLOG").Checked = true;
                     Campo<Button>(f, "button_Guardar_bloqpara").PerformClick();
-                    Respondiendo(DialogResult.No, () => f.Close());
+                    // A lock ticked after the save is asked about on closing; No leaves it unsaved.
+                    Campo<CheckBox>(f, "checkBox_SP1").Checked = true;
+                    Assert.Equal(new[] { "Salir: ¿Guardar configuración ?" }, Respondiendo(DialogResult.No, () => f.Close()));
                 }
                 Assert.Equal(0x30 + 0x22, Principal.arrayConf[40]);   // SP2, DISPLAY
                 Assert.Equal(0x30 + 0x0C, Principal.arrayConf[41]);   // FLOG, SALANA
@@ -229,13 +234,18 @@ namespace MICRAE100.Tests
             {
                 p.Cambiar_Idioma("en");
                 Poner(4, "2");
+                Poner(39, "2");             // run colour orange
                 Principal.Modifs_Application = true;
                 string ruta = Path.Combine(Path.GetTempPath(), "micrae100-" + Guid.NewGuid().ToString("N"));
-                using (Fichero_Configuración f = new Fichero_Configuración())
+                Fichero_Configuración f = null;
+                Por_La_Tarde(() => f = new Fichero_Configuración());
+                using (f)
                 {
                     Assert.Equal("Configuration sheet", f.Text);
                     RichTextBox rtb = Campo<RichTextBox>(f, "RTB");
                     Assert.Contains("Type: Ampmeter DC", rtb.Text);
+                    Assert.Contains("Run Mode: Orange", rtb.Text);
+                    Assert.Matches(@"Date: \d\d-\d\d-\d{4}  1[56]:\d\d", rtb.Text);
                     Assert.Equal(new[] { "Information: Modifie the marked spaces?" },
                         Respondiendo(DialogResult.Yes, () => { f.Show(); Application.DoEvents(); }));
                     Assert.False(rtb.ReadOnly);
