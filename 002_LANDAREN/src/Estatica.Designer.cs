@@ -683,6 +683,7 @@ namespace LANDAREN
                     break;
 
                 case "Modbus RTU":
+                case "Modbus TCP":
 
                     Display_Estatico = "Not Available";
                     break;
@@ -732,6 +733,7 @@ namespace LANDAREN
                     break;
 
                 case "Modbus RTU":
+                case "Modbus TCP":
 
                     Display_Estatico = "Not Available";
                     break;

@@ -547,9 +547,7 @@ namespace DALROVEX
             // The file name is added verbatim, followed by a literal reminder of the extension
             // that the sheet will be saved with.
             RTB.SelectedText += "Archivo: " + Principal.Fichero_Config + "  (...\\...\\.doc)\n ";
-            // "hh" is the 12-hour clock with no AM/PM marker, so morning and evening times print
-            // the same.
-            RTB.SelectedText += "Fecha: " + System.DateTime.Now.ToString("dd-MM-yyyy  hh:mm") + "\n ";
+            RTB.SelectedText += "Fecha: " + System.DateTime.Now.ToString("dd-MM-yyyy  HH:mm") + "\n ";
 
             // The text before each colon must stay identical to the string searched in
             // Cambio_Texto. The value after the first colon on the line is read back as the user's
@@ -1226,7 +1224,7 @@ namespace DALROVEX
             ///************BLOQUE IDENTIFICACION
             RTB.SelectedText += "\n ";
             RTB.SelectedText += "Fichier: " + Principal.Fichero_Config + "  (...\\...\\.doc)\n ";
-            RTB.SelectedText += "Date: " + System.DateTime.Now.ToString("dd-MM-yyyy  hh:mm") + "\n ";
+            RTB.SelectedText += "Date: " + System.DateTime.Now.ToString("dd-MM-yyyy  HH:mm") + "\n ";
 
             // There is no space after the colon, so the saved field starts straight after the
             // colon instead of with a space, as it does in Spanish.
@@ -1890,7 +1888,7 @@ namespace DALROVEX
             ///************BLOQUE IDENTIFICACION
             RTB.SelectedText += "\n ";
             RTB.SelectedText += "File Path: " + Principal.Fichero_Config + "  (...\\...\\.doc)\n ";
-            RTB.SelectedText += "Date: " + System.DateTime.Now.ToString("dd-MM-yyyy  hh:mm") + "\n ";
+            RTB.SelectedText += "Date: " + System.DateTime.Now.ToString("dd-MM-yyyy  HH:mm") + "\n ";
 
             // There is no space after the colon, so the saved company name starts straight after
             // the colon.

@@ -111,6 +111,7 @@ namespace DALROVEX
                 if (Conectado)
                 {
                     arrayConf = rebut;
+                    Fichero_Config = "";
                     Modifs_Application = false;
                 }
             }

@@ -248,10 +248,13 @@ namespace DALROVEX.Tests
             Principal.Modifs_Application = true;
             try
             {
-                using (Fichero_Configuración hoja = new Fichero_Configuración())
+                Fichero_Configuración hoja = null;
+                Por_La_Tarde(() => hoja = new Fichero_Configuración());
+                using (hoja)
                 {
                     string texto = Campo<RichTextBox>(hoja, "RTB").Text;
                     Assert.Contains("Company Name:", texto);
+                    Assert.Matches(@"Date: \d\d-\d\d-\d{4}  1[56]:\d\d", texto);
                     Assert.Contains("Setpoint 2: ON\nValue: +01234\nMode: HI", texto);
 
                     Con_Dialogos(f =>

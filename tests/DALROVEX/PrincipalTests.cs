@@ -116,10 +116,12 @@ namespace DALROVEX.Tests
                 {
                     Principal.arrayConf = new byte[0];
                     Principal.Conectado = false;
+                    Principal.Fichero_Config = "hoja1.dtl";
                     p.comboBox_Protocolo.SelectedItem = protocolo;
                     Assert.Empty(Respondiendo(DialogResult.OK, () => p.button_Conectar.PerformClick()));
                     Assert.True(Principal.Conectado, protocolo);
                     Assert.Equal("46", Principal.tarjesinst);
+                    Assert.Equal("", Principal.Fichero_Config); // the block is the instrument's, not the file's
                     Assert.True(Principal.arrayConf.Length >= 230);
                     Assert.True(Principal.arrayConf.Skip(4).Take(226).All(b => b >= '0' && b <= ';'), protocolo);
                     Assert.Equal("CONECTADO", p.label_Estado.Text);

@@ -211,6 +211,7 @@ namespace LANDAREN.Tests
                     f.Show();
                     double max = Numero(Leer(f, "button_Maximo")), min = Numero(Leer(f, "button_Min"));
                     Assert.True(min <= max && min >= 12 && max < 22, protocolo + ": " + min + " / " + max);
+                    Assert.Equal(protocolo == "ISO 1745" ? "OK" : "Not Available", Leer(f, "button_RstMin"));
                     Cerrar(f);
                     Cerrar(p);
                 }
