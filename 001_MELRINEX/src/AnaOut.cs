@@ -33,6 +33,8 @@ namespace MELRINEX
             // The InitializeComponent() call is required for Windows Forms designer support.
             //
             InitializeComponent();
+            maskedTextBox_AnaHI.Enter += (s, ev) => maskedTextBox_AnaHI_MouseDown(s, null);
+            maskedTextBox_AnaLO.Enter += (s, ev) => maskedTextBox_AnaLO_MouseDown(s, null);
 
             // Sending to the device is only offered when a connection exists at the time the form
             // opens.
