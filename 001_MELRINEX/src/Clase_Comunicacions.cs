@@ -360,6 +360,8 @@ namespace MELRINEX
                 Igualate = Restar_30Hex(Igualate);
                 for (int x = 0; x < 166; x++) { comanda_nuevo[x + 13] = Igualate[x]; }
 
+                Repuesta_OK = false;
+
                 if (N_Client.Connect() == "Error")
                 {
                     DialogResult result_3 = MessageBox.Show(Clase_Var_Static.No_se_pued_conectar_a_502.Item1 + Client.server,
@@ -380,8 +382,8 @@ namespace MELRINEX
                 }
             }
 
-            // Repuesta_OK is a field, so on the TCP path, where a failure does not reset it, an
-            // earlier true value is shown as success.
+            // Repuesta_OK is a field; the TCP path clears it before writing so only a good reply
+            // is shown as success.
             if (Repuesta_OK)
             {
                 DialogResult result_3 = MessageBox.Show(Clase_Var_Static.La_repuesta_se_ha_cargado_correctamente.Item1,
