@@ -184,11 +184,15 @@ namespace MELRINEX
 
                 String Repuesta_Num_Palabras = Rep.Substring(0, x);
                 // This drops the first 10 characters. Everything left before the CRC is parsed as
-                // decimal text, and a reply shorter than 14 characters throws here. A hex letter
-                // in that text throws FormatException.
+                // hex text, and a reply of 14 characters or fewer returns false.
+                if (Repuesta_Num_Palabras.Length <= 10)
+                {
+                    Repuesta_Modbus = false;
+                    return Repuesta_Modbus;
+                }
                 String Palabra_Hex = Repuesta_Num_Palabras.Remove(0, 10);
 
-                int Palabra_Hex_Int = int.Parse(Palabra_Hex);
+                int Palabra_Hex_Int = int.Parse(Palabra_Hex, System.Globalization.NumberStyles.HexNumber);
 
                 // The parsed value must be at least 35 for the check to pass.
                 if ((Palabra_Hex_Int + 1) < 36)
