@@ -48,22 +48,24 @@ public class Client
                 {
                     int numberOfBytesRead = 0;
                     
-                    // Each pass overwrites devuelta, so a reply that arrives in several reads
-                    // returns only its last chunk.
+                    // Each pass appends its chunk, and the header is stripped once from the whole reply.
+                    var received = new System.IO.MemoryStream();
                     do
                     {
                         numberOfBytesRead = networkStream.Read(read_buffer, 0,read_buffer.Length);
-                        if (numberOfBytesRead > 9)
-                        {
-                            devuelta = new byte[numberOfBytesRead - 9];
-                            for (var w = 0; w < (numberOfBytesRead - 9); w++)
-                            { devuelta[w] = read_buffer[w+9]; }
-                        }
-                        else { byte[] iso = { 0xFF }; devuelta = iso; }
+                        received.Write(read_buffer, 0, numberOfBytesRead);
                        
                        
                     }
                     while (networkStream.DataAvailable);
+                    byte[] reply = received.ToArray();
+                    if (reply.Length > 9)
+                    {
+                        devuelta = new byte[reply.Length - 9];
+                        for (var w = 0; w < (reply.Length - 9); w++)
+                        { devuelta[w] = reply[w+9]; }
+                    }
+                    else { byte[] iso = { 0xFF }; devuelta = iso; }
 
                     networkStream.Close();
                     socketForServer.Close();
