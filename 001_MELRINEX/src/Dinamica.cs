@@ -293,6 +293,15 @@ namespace MELRINEX
 
                         // frame_tractada_display reads rebut_TCP itself, so rebut_TCP must be
                         // assigned before this call.
+                        if (rebut_TCP.Length < 4)
+                        {
+                            timer_Visualitzacio.Stop();
+                            textBox_Display.Text = "";
+                            Display_Dinamico = "";
+                            MessageBox.Show(Clase_Var_Static.Error_de_Comunicación.Item1, Clase_Var_Static.Error_de_Comunicación.Item2, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            timer_Visualitzacio.Start();
+                            break;
+                        }
                         message_display = frame_tractada_display(rebut_TCP);
                         num = N_Utils.Conversion_bytes(message_display);
                         if (num >= -99999 && num <= 99999)
@@ -321,6 +330,7 @@ namespace MELRINEX
                     }
                     else
                     {
+                        timer_Visualitzacio.Stop();
                         MessageBox.Show(Clase_Var_Static.No_se_pued_conectar_a_502.Item1 + Client.server, Clase_Var_Static.Error_de_Comunicación.Item1, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         textBox_Display.Text = "";
                         Display_Dinamico = "";
