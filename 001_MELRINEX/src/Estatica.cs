@@ -790,9 +790,12 @@ namespace MELRINEX
                     // at the end of the method.
                     byte[] frame_rebuda_enviar_Params_1 = Clas.envia_Comanda(param);
                     byte[] frame_rebuda_ID_Params_1 = new byte[3];
-                    frame_rebuda_ID_Params_1[0] = frame_rebuda_enviar_Params_1[0];
-                    frame_rebuda_ID_Params_1[1] = frame_rebuda_enviar_Params_1[1];
-                    frame_rebuda_ID_Params_1[2] = frame_rebuda_enviar_Params_1[2];
+                    if (frame_rebuda_enviar_Params_1.Length >= 3)
+                    {
+                        frame_rebuda_ID_Params_1[0] = frame_rebuda_enviar_Params_1[0];
+                        frame_rebuda_ID_Params_1[1] = frame_rebuda_enviar_Params_1[1];
+                        frame_rebuda_ID_Params_1[2] = frame_rebuda_enviar_Params_1[2];
+                    }
 
                     if (frame_rebuda_ID_Params_1[0] == Clase_Comunicacions.ID_HI && frame_rebuda_ID_Params_1[1] == Clase_Comunicacions.ID_LO && frame_rebuda_ID_Params_1[2] == 0x06)
                     {
@@ -856,9 +859,12 @@ namespace MELRINEX
                     Clase_Comunicacions Clas = new Clase_Comunicacions();
                     byte[] frame_rebuda_enviar_Params_1 = Clas.envia_Comanda(param);
                     byte[] frame_rebuda_ID_Params_1 = new byte[3];
-                    frame_rebuda_ID_Params_1[0] = frame_rebuda_enviar_Params_1[0];
-                    frame_rebuda_ID_Params_1[1] = frame_rebuda_enviar_Params_1[1];
-                    frame_rebuda_ID_Params_1[2] = frame_rebuda_enviar_Params_1[2];
+                    if (frame_rebuda_enviar_Params_1.Length >= 3)
+                    {
+                        frame_rebuda_ID_Params_1[0] = frame_rebuda_enviar_Params_1[0];
+                        frame_rebuda_ID_Params_1[1] = frame_rebuda_enviar_Params_1[1];
+                        frame_rebuda_ID_Params_1[2] = frame_rebuda_enviar_Params_1[2];
+                    }
 
                     if (frame_rebuda_ID_Params_1[0] == Clase_Comunicacions.ID_HI && frame_rebuda_ID_Params_1[1] == Clase_Comunicacions.ID_LO && frame_rebuda_ID_Params_1[2] == 0x06)
                     {
