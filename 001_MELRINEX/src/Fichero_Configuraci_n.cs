@@ -596,7 +596,7 @@ namespace MELRINEX
                 impValorCompSP2 = "Totalizador";
 
                 impValSP2 = TC.getValorSPn(bytes, 66, true);
-                impValSP2 = impValSP2.Insert(6 - decd, ".");
+                impValSP2 = impValSP2.Insert(9 - decTot, ".");
             }
 
             string actSP2;
@@ -702,7 +702,7 @@ namespace MELRINEX
                 impValorCompSP3 = "Totalizador";
 
                 impValSP3 = TC.getValorSPn(bytes, 74, true);
-                impValSP3 = impValSP3.Insert(6 - decd, ".");
+                impValSP3 = impValSP3.Insert(9 - decTot, ".");
             }
 
             string actSP3;
@@ -808,7 +808,7 @@ namespace MELRINEX
                 impValorCompSP4 = "Totalizador";
 
                 impValSP4 = TC.getValorSPn(bytes, 82, true);
-                impValSP4 = impValSP4.Insert(6 - decd, ".");
+                impValSP4 = impValSP4.Insert(9 - decTot, ".");
             }
 
             string actSP4;
@@ -1614,7 +1614,7 @@ namespace MELRINEX
                 impValorCompSP2 = "Totalisateur";
 
                 impValSP2 = TC.getValorSPn(bytes, 66, true);
-                impValSP2 = impValSP2.Insert(6 - decd, ".");
+                impValSP2 = impValSP2.Insert(9 - decTot, ".");
             }
 
             string actSP2;
@@ -1720,7 +1720,7 @@ namespace MELRINEX
                 impValorCompSP3 = "Totalisateur";
 
                 impValSP3 = TC.getValorSPn(bytes, 74, true);
-                impValSP3 = impValSP3.Insert(6 - decd, ".");
+                impValSP3 = impValSP3.Insert(9 - decTot, ".");
             }
 
             string actSP3;
@@ -1826,7 +1826,7 @@ namespace MELRINEX
                 impValorCompSP4 = "Totalisateur";
 
                 impValSP4 = TC.getValorSPn(bytes, 82, true);
-                impValSP4 = impValSP4.Insert(6 - decd, ".");
+                impValSP4 = impValSP4.Insert(9 - decTot, ".");
             }
 
             string actSP4;
@@ -2617,7 +2617,7 @@ namespace MELRINEX
                 impValorCompSP2 = "Totalizer";
 
                 impValSP2 = TC.getValorSPn(bytes, 66, true);
-                impValSP2 = impValSP2.Insert(6 - decd, ".");
+                impValSP2 = impValSP2.Insert(9 - decTot, ".");
             }
 
             string actSP2;
@@ -2723,7 +2723,7 @@ namespace MELRINEX
                 impValorCompSP3 = "Totalizer";
 
                 impValSP3 = TC.getValorSPn(bytes, 74, true);
-                impValSP3 = impValSP3.Insert(6 - decd, ".");
+                impValSP3 = impValSP3.Insert(9 - decTot, ".");
             }
 
             string actSP3;
@@ -2829,7 +2829,7 @@ namespace MELRINEX
                 impValorCompSP4 = "Totalizer";
 
                 impValSP4 = TC.getValorSPn(bytes, 82, true);
-                impValSP4 = impValSP4.Insert(6 - decd, ".");
+                impValSP4 = impValSP4.Insert(9 - decTot, ".");
             }
 
             string actSP4;
