@@ -77,21 +77,21 @@ namespace MELRINEX
             // value until the operator picks a colour.
             switch (Colores.ColorRUN)
             {
-                case 0: this.radioButton_RunRoj.Select(); break;
-                case 1: this.radioButton_RunVer.Select(); break;
-                case 2: this.radioButton_RunNar.Select(); break;
+                case 0: this.radioButton_RunRoj.Checked = true; break;
+                case 1: this.radioButton_RunVer.Checked = true; break;
+                case 2: this.radioButton_RunNar.Checked = true; break;
             }
             switch (Colores.ColorProg)
             {
-                case 0: this.radioButton_ProRoj.Select(); break;
-                case 1: this.radioButton_ProVer.Select(); break;
-                case 2: this.radioButton_ProNar.Select(); break;
+                case 0: this.radioButton_ProRoj.Checked = true; break;
+                case 1: this.radioButton_ProVer.Checked = true; break;
+                case 2: this.radioButton_ProNar.Checked = true; break;
             }
             switch (Colores.ColorTotal)
             {
-                case 0: this.radioButton_TotRoj.Select(); break;
-                case 1: this.radioButton_TotVer.Select(); break;
-                case 2: this.radioButton_TotNar.Select(); break;
+                case 0: this.radioButton_TotRoj.Checked = true; break;
+                case 1: this.radioButton_TotVer.Checked = true; break;
+                case 2: this.radioButton_TotNar.Checked = true; break;
             }
         }
 
