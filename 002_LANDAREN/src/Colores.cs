@@ -32,60 +32,60 @@ namespace LANDAREN
             switch (ColorRUN)   /*0=Naranja 1=Rojo 2=Verde*/
             {
                 case 0:
-                    radioButton_RunNar.Select();
+                    radioButton_RunNar.Checked = true;
                     break;
                 case 1:
-                    radioButton_RunRoj.Select();
+                    radioButton_RunRoj.Checked = true;
                     break;
                 case 2:
-                    radioButton_RunVer.Select();
+                    radioButton_RunVer.Checked = true;
                     break;
             }
 
             switch (ColorProg)
             {
                 case 0:
-                    radioButton_ProNar.Select();
+                    radioButton_ProNar.Checked = true;
                     break;
                 case 1:
-                    radioButton_ProRoj.Select();
+                    radioButton_ProRoj.Checked = true;
                     break;
                 case 2:
-                    radioButton_ProVer.Select();
+                    radioButton_ProVer.Checked = true;
                     break;
             }
 
             switch (ColorTotal)
             {
                 case 0:
-                    radioButton_TotNar.Select();
+                    radioButton_TotNar.Checked = true;
                     break;
                 case 1:
-                    radioButton_TotRoj.Select();
+                    radioButton_TotRoj.Checked = true;
                     break;
                 case 2:
-                    radioButton_TotVer.Select();
+                    radioButton_TotVer.Checked = true;
                     break;
             }
 
             // Any value other than "0" shows low brightness.
             if (brillo == "0")
             {
-                radioButton_BrilloAl.Select();
+                radioButton_BrilloAl.Checked = true;
             }
             else
             {
-                radioButton_BrilloBaj.Select();
+                radioButton_BrilloBaj.Checked = true;
             }
 
             // Any value other than "0" shows eco as on.
             if (eco == "0")
             {
-                radioButton_EcoOFF.Select();
+                radioButton_EcoOFF.Checked = true;
             }
             else
             {
-                radioButton_EcoON.Select();
+                radioButton_EcoON.Checked = true;
             }
 
             // Two required digits, so the minutes value runs from 00 to 99.
