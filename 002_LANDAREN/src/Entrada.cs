@@ -476,6 +476,7 @@ namespace LANDAREN
         {
             // The PPR value is read from offset 44 of the configuration.
             maskedTextBox_PPR.Text = t.get5bytes(configs, 44);
+            decDsp = int.Parse(t.getdecDsp(configs));
             // numericUpDown_DecPPR accepts at most 2. A larger stored display-decimal count, which
             // the rate mode allows up to 4, is reset to 0 rather than clamped, because assigning
             // it would throw.

@@ -461,6 +461,8 @@ namespace DALROVEX
 
         private void radioTC_CheckedChanged(object sender, EventArgs e)
         {
+            if (!radioTC.Checked) return;
+
             tipo_ent = "2";
             tipo_temp = "1";
 
