@@ -664,9 +664,12 @@ namespace LANDAREN
 
                     SetMaxMin = new byte[3];
 
-                    SetMaxMin[0] = repuesta[0];
-                    SetMaxMin[1] = repuesta[1];
-                    SetMaxMin[2] = repuesta[2];
+                    if (repuesta != null && repuesta.Length >= 3)
+                    {
+                        SetMaxMin[0] = repuesta[0];
+                        SetMaxMin[1] = repuesta[1];
+                        SetMaxMin[2] = repuesta[2];
+                    }
 
                     if (SetMaxMin[0] == Clase_Comunicacions.ID_HI && SetMaxMin[1] == Clase_Comunicacions.ID_LO && SetMaxMin[2] == 0x06)
                     {
@@ -714,9 +717,12 @@ namespace LANDAREN
 
                     SetMaxMin = new byte[3];
 
-                    SetMaxMin[0] = repuesta[0];
-                    SetMaxMin[1] = repuesta[1];
-                    SetMaxMin[2] = repuesta[2];
+                    if (repuesta != null && repuesta.Length >= 3)
+                    {
+                        SetMaxMin[0] = repuesta[0];
+                        SetMaxMin[1] = repuesta[1];
+                        SetMaxMin[2] = repuesta[2];
+                    }
 
                     if (SetMaxMin[0] == Clase_Comunicacions.ID_HI && SetMaxMin[1] == Clase_Comunicacions.ID_LO && SetMaxMin[2] == 0x06)
                     {
