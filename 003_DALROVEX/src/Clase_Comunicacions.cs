@@ -397,6 +397,7 @@ namespace DALROVEX
                     {
                         ConfigTCP[j + 13] = Datos[j];
                     }
+                    Repuesta_OK = false;
                     if (N_Client.Connect() == "Error")
                     {
                         MessageBox.Show(Clase_Var_Static.No_se_pued_conectar_a_502.Item1 + Client.server, Clase_Var_Static.Error_de_Comunicación.Item1, MessageBoxButtons.OK, MessageBoxIcon.Error);
