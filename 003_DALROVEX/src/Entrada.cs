@@ -432,6 +432,8 @@ namespace DALROVEX
 
         private void radioPt100_CheckedChanged(object sender, EventArgs e)
         {
+            if (!radioPt100.Checked) return;
+
             tipo_ent = "2";
             tipo_temp = "0";
 
