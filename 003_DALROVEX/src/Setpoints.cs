@@ -653,6 +653,7 @@ namespace DALROVEX
         {
             // Saves first so that the configuration sent below includes the edits on screen.
             Guardar_Cambios();
+            if (!Guardado_OK) return;
             Estado_Controles_Form EC = new Estado_Controles_Form();
             // A fresh snapshot after saving stops FormClosing from asking to save again.
             Estado_Controles1 = EC.Controles_Varios(this);
@@ -758,6 +759,7 @@ namespace DALROVEX
         private void button_Guarda_setp_Click(object sender, EventArgs e)
         {
             Guardar_Cambios();
+            if (!Guardado_OK) return;
             Estado_Controles_Form EC = new Estado_Controles_Form();
             Estado_Controles1 = EC.Controles_Varios(this);
         }
@@ -794,6 +796,7 @@ namespace DALROVEX
 
         string Estado_Controles1 = "";
         string Estado_Controles2 = "";
+        bool Guardado_OK = false;
 
         private void Setpoints_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -803,13 +806,13 @@ namespace DALROVEX
             // form closes without asking.
             if (Estado_Controles2 != Estado_Controles1)
             {
-                // The form closes with either answer, including when Guardar_Cambios reports an
+                // The form closes with either answer, except when Guardar_Cambios reports an
                 // input error.
                 if (MessageBox.Show(Clase_Var_Static.Guardar_configuración.Item1, Clase_Var_Static.Guardar_configuración.Item2, MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     e.Cancel = true;
                     Guardar_Cambios();
-                    e.Cancel = false;
+                    e.Cancel = !Guardado_OK;
                 }
                 else e.Cancel = false;
             }
@@ -883,9 +886,11 @@ namespace DALROVEX
 
                 // Reached only when every write above has succeeded.
                 Principal.Modifs_Application = true;
+                Guardado_OK = true;
             }
             catch
             {
+                Guardado_OK = false;
                 // Any exception skips the remaining writes. Writes made before it are not undone,
                 // and Modifs_Application is left unset.
                 MessageBox.Show(Clase_Var_Static.Error_en_entrada_de_Datos.Item1, Clase_Var_Static.Error_en_entrada_de_Datos.Item2, MessageBoxButtons.OK, MessageBoxIcon.Error);
