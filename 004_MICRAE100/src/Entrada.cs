@@ -165,6 +165,7 @@ namespace MICRAE100
             tipoEnt = "0";
             // A new input type always starts at range "0", the first button of the matching tab.
             Rango = "0";
+            radioButton_600DC.Checked = true;
             tabPage_Amper.Parent = null;
             tabPage_Volt.Parent = tabControl_Entrada;
         }
@@ -173,6 +174,7 @@ namespace MICRAE100
         {
             tipoEnt = "1";
             Rango = "0";
+            radioButton_600DC.Checked = true;
             tabPage_Amper.Parent = null;
             tabPage_Volt.Parent = tabControl_Entrada;
         }
@@ -181,6 +183,7 @@ namespace MICRAE100
         {
             tipoEnt = "2";
             Rango = "0";
+            radioButton_5A.Checked = true;
             tabPage_Volt.Parent = null;
             tabPage_Amper.Parent = tabControl_Entrada;
         }
@@ -189,6 +192,7 @@ namespace MICRAE100
         {
             tipoEnt = "3";
             Rango = "0";
+            radioButton_5A.Checked = true;
             tabPage_Volt.Parent = null;
             tabPage_Amper.Parent = tabControl_Entrada;
         }
