@@ -128,6 +128,11 @@ namespace MICRAE100
                                    
                                     foreach (Control control4 in control3.Controls)
                                     {
+                                        if (control4 is TextBox)
+                                        {//cadena ascii
+
+                                            cumulador_direcciones += (control4.Text);
+                                        }
                                         if (control4 is RadioButton)
                                         {
                                             RadioButton radiobutton3 = (RadioButton)control4;
