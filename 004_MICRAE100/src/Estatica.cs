@@ -364,9 +364,12 @@ namespace MICRAE100
                     byte[] datos = c.envia_Comanda(comando);
 
                     byte[] vector_control = new byte[3];
-                    vector_control[0] = datos[0];
-                    vector_control[1] = datos[1];
-                    vector_control[2] = datos[2];
+                    if (datos != null && datos.Length >= 3)
+                    {
+                        vector_control[0] = datos[0];
+                        vector_control[1] = datos[1];
+                        vector_control[2] = datos[2];
+                    }
                     if (vector_control[0] == Clase_Comunicacions.ID_HI && vector_control[1] == Clase_Comunicacions.ID_LO && vector_control[2] == 0x06)
                     {
                         textBox_Valor.ForeColor = Color.Red;
@@ -410,9 +413,12 @@ namespace MICRAE100
                     byte[] datos = c.envia_Comanda(comando);
 
                     byte[] vector_control = new byte[3];
-                    vector_control[0] = datos[0];
-                    vector_control[1] = datos[1];
-                    vector_control[2] = datos[2];
+                    if (datos != null && datos.Length >= 3)
+                    {
+                        vector_control[0] = datos[0];
+                        vector_control[1] = datos[1];
+                        vector_control[2] = datos[2];
+                    }
                     if (vector_control[0] == Clase_Comunicacions.ID_HI && vector_control[1] == Clase_Comunicacions.ID_LO && vector_control[2] == 0x06)
                     {
                         textBox_Valor.ForeColor = Color.Red;
