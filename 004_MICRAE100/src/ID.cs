@@ -16,8 +16,11 @@ namespace MICRAE100
 
         private void Button_OK_Click(object sender, EventArgs e)
         {
-            // Non-numeric text throws FormatException and the form stays open.
-            Clase_Comunicacions.ID = int.Parse(textBoxID.Text);
+            // Non-numeric text is ignored and the form stays open.
+            int id;
+            if (!int.TryParse(textBoxID.Text, out id))
+                return;
+            Clase_Comunicacions.ID = id;
             this.Close();
 
             Clase_Comunicacions comm = new Clase_Comunicacions();
