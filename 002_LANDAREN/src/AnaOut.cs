@@ -261,6 +261,12 @@ namespace LANDAREN
         public AnaOut()
         {
             InitializeComponent();
+            maskedTextBox_ValProcAnaHI.Enter += (s, ev) => maskedTextBox_ValProcAnaHI_MouseDown(s, null);
+            maskedTextBox_ValProcAnaLO.Enter += (s, ev) => maskedTextBox_ValProcAnaLO_MouseDown(s, null);
+            maskedTextBox_ValTotHAnaHI.Enter += (s, ev) => maskedTextBox_TotHAnaHI_MouseDown(s, null);
+            maskedTextBox_ValTotLAnaHI.Enter += (s, ev) => maskedTextBox_TotLAnaHI_MouseDown(s, null);
+            maskedTextBox_ValTotHAnaLO.Enter += (s, ev) => maskedTextBox_TotHAnaLO_MouseDown(s, null);
+            maskedTextBox_ValTotLAnaLO.Enter += (s, ev) => maskedTextBox_TotLAnaLO_MouseDown(s, null);
             // Sending needs a connected device, so the send button is hidden when there is no
             // connection and only local saving is offered.
             if (Principal.Conectado == false) { button_EnviaConf_ANA.Hide(); }
