@@ -56,11 +56,11 @@ namespace MELRINEX
             // Brightness "0" is high. Any other value is treated as low.
             if (brillo == "0") 
             {
-                this.radioButton_BrilloAl.Select();
+                this.radioButton_BrilloAl.Checked = true;
             }
             else
             {
-                this.radioButton_BrilloBaj.Select();
+                this.radioButton_BrilloBaj.Checked = true;
             }
             // Setting a tab page's Parent to null removes it from the tab control, so the user
             // only sees the settings for the active mode.

@@ -42,14 +42,14 @@ namespace MELRINEX
             // Any non-zero value for Fecha counts as yes.
             if(Fecha==0)
             {
-                radioButton_FechaNO.Select();
+                radioButton_FechaNO.Checked = true;
             }
             else
             {
-                radioButton_FechaSI.Select();
+                radioButton_FechaSI.Checked = true;
             }
 
-            // Select() on a radio button also checks it, so its CheckedChanged handler writes
+            // Checking a radio button runs its CheckedChanged handler, which writes
             // Fecha again with the same value.
             System.Threading.Thread.Sleep(10);
 

@@ -134,38 +134,38 @@ namespace DALROVEX
             // net, HI and hysteresis tests below follow the same rule.
             if (SP1ONOFF == "0")
             {
-                radioButton_SP1OFF.Select();
+                radioButton_SP1OFF.Checked = true;
             }
             else
             {
-                radioButton_SP1ON.Select();
+                radioButton_SP1ON.Checked = true;
             }
 
             if (SP1Comp == "0")
             {
-                radioButton_NetoSP1.Select();
+                radioButton_NetoSP1.Checked = true;
             }
             else
             {
-                radioButton_BrutoSP1.Select();
+                radioButton_BrutoSP1.Checked = true;
             }
 
             if (SP1Modo == "0")
             {
-                radioButton_HISP1.Select();
+                radioButton_HISP1.Checked = true;
             }
             else
             {
-                radioButton_LOSP1.Select();
+                radioButton_LOSP1.Checked = true;
             }
 
             if (ACTSP1 == "0")
             {
-                radioButton_HISTSP1.Select();
+                radioButton_HISTSP1.Checked = true;
             }
             else
             {
-                radioButton_RETSP1.Select();
+                radioButton_RETSP1.Checked = true;
             }
             // The display format depends on which button of the delay/hysteresis pair ended up
             // checked, so this must come after that selection. Only the hysteresis value is
@@ -179,16 +179,16 @@ namespace DALROVEX
             switch (ColorSP1)
             {
                 case "0":
-                    radioButton_NCSP1.Select();
+                    radioButton_NCSP1.Checked = true;
                     break;
                 case "1":
-                    radioButton_RojoSP1.Select();
+                    radioButton_RojoSP1.Checked = true;
                     break;
                 case "2":
-                    radioButton_VerdeSP1.Select();
+                    radioButton_VerdeSP1.Checked = true;
                     break;
                 case "3":
-                    radioButton_NaranjaSP1.Select();
+                    radioButton_NaranjaSP1.Checked = true;
                     break;
                 default:
                     break;
@@ -198,38 +198,38 @@ namespace DALROVEX
 
             if (SP2ONOFF == "0")
             {
-                radioButton_SP2OFF.Select();
+                radioButton_SP2OFF.Checked = true;
             }
             else
             {
-                radioButton_SP2ON.Select();
+                radioButton_SP2ON.Checked = true;
             }
 
             if (SP2Comp == "0")
             {
-                radioButton_NetoSP2.Select();
+                radioButton_NetoSP2.Checked = true;
             }
             else
             {
-                radioButton_BrutoSP2.Select();
+                radioButton_BrutoSP2.Checked = true;
             }
 
             if (SP2Modo == "0")
             {
-                radioButton_HISP2.Select();
+                radioButton_HISP2.Checked = true;
             }
             else
             {
-                radioButton_LOSP2.Select();
+                radioButton_LOSP2.Checked = true;
             }
 
             if (ACTSP2 == "0")
             {
-                radioButton_HISTSP2.Select();
+                radioButton_HISTSP2.Checked = true;
             }
             else
             {
-                radioButton_RETSP2.Select();
+                radioButton_RETSP2.Checked = true;
             }
             if (radioButton_RETSP2.Checked == true) textBox_ValRETHISP2.Text = ut.FormataPantallaString_Ret(ValorRHSP2);
             if (radioButton_HISTSP2.Checked == true) textBox_ValRETHISP2.Text = ut.FormataPantallaString_Hys(ValorRHSP2, decDisp);
@@ -237,16 +237,16 @@ namespace DALROVEX
             switch (ColorSP2)
             {
                 case "0":
-                    radioButton_NCSP2.Select();
+                    radioButton_NCSP2.Checked = true;
                     break;
                 case "1":
-                    radioButton_RojoSP2.Select();
+                    radioButton_RojoSP2.Checked = true;
                     break;
                 case "2":
-                    radioButton_VerdeSP2.Select();
+                    radioButton_VerdeSP2.Checked = true;
                     break;
                 case "3":
-                    radioButton_NaranjaSP2.Select();
+                    radioButton_NaranjaSP2.Checked = true;
                     break;
                 default:
                     break;
@@ -257,38 +257,38 @@ namespace DALROVEX
 
             if (SP3ONOFF == "0")
             {
-                radioButton_SP3OFF.Select();
+                radioButton_SP3OFF.Checked = true;
             }
             else
             {
-                radioButton_SP3ON.Select();
+                radioButton_SP3ON.Checked = true;
             }
 
             if (SP3Comp == "0")
             {
-                radioButton_NetoSP3.Select();
+                radioButton_NetoSP3.Checked = true;
             }
             else
             {
-                radioButton_BrutoSP3.Select();
+                radioButton_BrutoSP3.Checked = true;
             }
 
             if (SP3Modo == "0")
             {
-                radioButton_HISP3.Select();
+                radioButton_HISP3.Checked = true;
             }
             else
             {
-                radioButton_LOSP3.Select();
+                radioButton_LOSP3.Checked = true;
             }
 
             if (ACTSP3 == "0")
             {
-                radioButton_HISTSP3.Select();
+                radioButton_HISTSP3.Checked = true;
             }
             else
             {
-                radioButton_RETSP3.Select();
+                radioButton_RETSP3.Checked = true;
             }
             if (radioButton_RETSP3.Checked == true) textBox_ValRETHISP3.Text = ut.FormataPantallaString_Ret(ValorRHSP3);
             if (radioButton_HISTSP3.Checked == true) textBox_ValRETHISP3.Text = ut.FormataPantallaString_Hys(ValorRHSP3, decDisp);
@@ -296,16 +296,16 @@ namespace DALROVEX
             switch (ColorSP3)
             {
                 case "0":
-                    radioButton_NCSP3.Select();
+                    radioButton_NCSP3.Checked = true;
                     break;
                 case "1":
-                    radioButton_RojoSP3.Select();
+                    radioButton_RojoSP3.Checked = true;
                     break;
                 case "2":
-                    radioButton_VerdeSP3.Select();
+                    radioButton_VerdeSP3.Checked = true;
                     break;
                 case "3":
-                    radioButton_NaranjaSP3.Select();
+                    radioButton_NaranjaSP3.Checked = true;
                     break;
                 default:
                     break;
@@ -315,38 +315,38 @@ namespace DALROVEX
 
             if (SP4ONOFF == "0")
             {
-                radioButton_SP4OFF.Select();
+                radioButton_SP4OFF.Checked = true;
             }
             else
             {
-                radioButton_SP4ON.Select();
+                radioButton_SP4ON.Checked = true;
             }
 
             if (SP4Comp == "0")
             {
-                radioButton_NetoSP4.Select();
+                radioButton_NetoSP4.Checked = true;
             }
             else
             {
-                radioButton_BrutoSP4.Select();
+                radioButton_BrutoSP4.Checked = true;
             }
 
             if (SP4Modo == "0")
             {
-                radioButton_HISP4.Select();
+                radioButton_HISP4.Checked = true;
             }
             else
             {
-                radioButton_LOSP4.Select();
+                radioButton_LOSP4.Checked = true;
             }
 
             if (ACTSP4 == "0")
             {
-                radioButton_HISTSP4.Select();
+                radioButton_HISTSP4.Checked = true;
             }
             else
             {
-                radioButton_RETSP4.Select();
+                radioButton_RETSP4.Checked = true;
             }
             if (radioButton_RETSP4.Checked == true) textBox_ValRETHISP4.Text = ut.FormataPantallaString_Ret(ValorRHSP4);
             if (radioButton_HISTSP4.Checked == true) textBox_ValRETHISP4.Text = ut.FormataPantallaString_Hys(ValorRHSP4, decDisp);
@@ -354,16 +354,16 @@ namespace DALROVEX
             switch (ColorSP4)
             {
                 case "0":
-                    radioButton_NCSP4.Select();
+                    radioButton_NCSP4.Checked = true;
                     break;
                 case "1":
-                    radioButton_RojoSP4.Select();
+                    radioButton_RojoSP4.Checked = true;
                     break;
                 case "2":
-                    radioButton_VerdeSP4.Select();
+                    radioButton_VerdeSP4.Checked = true;
                     break;
                 case "3":
-                    radioButton_NaranjaSP4.Select();
+                    radioButton_NaranjaSP4.Checked = true;
                     break;
                 default:
                     break;

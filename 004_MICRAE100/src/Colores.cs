@@ -30,35 +30,35 @@ namespace MICRAE100
             TractaConf conf = new TractaConf();
             ColorRUN = conf.getColorRun(this.configs);
             ColorProg = conf.getColorProg(this.configs);
-            // Select() checks the radio button, which fires its CheckedChanged handler and writes
+            // Checking a radio button fires its CheckedChanged handler, which writes
             // the same code back. A code outside 0 to 2 selects no button and leaves the value as
             // it was read.
             switch (ColorRUN)
             {
                 case 0:
-                    this.radioButton_RunRoj.Select();
+                    this.radioButton_RunRoj.Checked = true;
                     break;
 
                 case 1:
-                    this.radioButton_RunVer.Select();
+                    this.radioButton_RunVer.Checked = true;
                     break;
 
                 case 2:
-                    this.radioButton_RunNar.Select();
+                    this.radioButton_RunNar.Checked = true;
                     break;
             }
             switch (ColorProg)
             {
                 case 0:
-                    this.radioButton_ProRoj.Select();
+                    this.radioButton_ProRoj.Checked = true;
                     break;
 
                 case 1:
-                    this.radioButton_ProVer.Select();
+                    this.radioButton_ProVer.Checked = true;
                     break;
 
                 case 2:
-                    this.radioButton_ProNar.Select();
+                    this.radioButton_ProNar.Checked = true;
                     break;
             }
         }

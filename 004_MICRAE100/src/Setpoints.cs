@@ -189,7 +189,7 @@ namespace MICRAE100
             ColorSP4 = treu_SP.getColorAlSP4(configs);
 
 
-            // Filling the controls uses Select() on each radio button. That checks it and fires
+            // Filling the controls checks one radio button of each group. That fires
             // its CheckedChanged handler, so the statics above are rewritten from the controls and
             // the dependent groups are enabled or disabled to match. The statics must therefore be
             // loaded before this point.
@@ -197,81 +197,81 @@ namespace MICRAE100
             // A flag of "0" means off and any other value means on. The modes, actions and colours
             // below follow the same pattern, with an unknown colour code leaving no colour button
             // selected.
-            if (SP1ONOFF == "0") { radioButton_SP1OFF.Select(); }
-            else { radioButton_SP1ON.Select(); }
+            if (SP1ONOFF == "0") { radioButton_SP1OFF.Checked = true; }
+            else { radioButton_SP1ON.Checked = true; }
 
-            if (SP1Modo == "0") { radioButton_HISP1.Select(); }
-            else { radioButton_LOSP1.Select(); }
+            if (SP1Modo == "0") { radioButton_HISP1.Checked = true; }
+            else { radioButton_LOSP1.Checked = true; }
 
             // Selecting return or hysteresis also fires its handler. That handler sets the mask
             // and text of maskedTextBox_RETHISSP1 from ValorRHSP1, so ValorRHSP1 must already be
             // read from offset 78.
-            if (ACTSP1 == "1") { radioButton_HISTSP1.Select(); }
-            else { radioButton_RETSP1.Select(); }
+            if (ACTSP1 == "1") { radioButton_HISTSP1.Checked = true; }
+            else { radioButton_RETSP1.Checked = true; }
 
             switch (ColorSP1)
             {
-                case "0": radioButton_NCSP1.Select(); break;
-                case "1": radioButton_RojoSP1.Select(); break;
-                case "2": radioButton_VerdeSP1.Select(); break;
-                case "3": radioButton_NaranjaSP1.Select(); break;
+                case "0": radioButton_NCSP1.Checked = true; break;
+                case "1": radioButton_RojoSP1.Checked = true; break;
+                case "2": radioButton_VerdeSP1.Checked = true; break;
+                case "3": radioButton_NaranjaSP1.Checked = true; break;
                 default: break;
             }
 
             maskedTextBoxSP2.Text = val_SP2;
-            if (SP2ONOFF == "0") { radioButton_SP2OFF.Select(); }
-            else { radioButton_SP2ON.Select(); }
+            if (SP2ONOFF == "0") { radioButton_SP2OFF.Checked = true; }
+            else { radioButton_SP2ON.Checked = true; }
 
-            if (SP2Modo == "0") { radioButton_HISP2.Select(); }
-            else { radioButton_LOSP2.Select(); }
+            if (SP2Modo == "0") { radioButton_HISP2.Checked = true; }
+            else { radioButton_LOSP2.Checked = true; }
 
-            if (ACTSP2 == "1") { radioButton_HISTSP2.Select(); }
-            else { radioButton_RETSP2.Select(); }
+            if (ACTSP2 == "1") { radioButton_HISTSP2.Checked = true; }
+            else { radioButton_RETSP2.Checked = true; }
 
             switch (ColorSP2)
             {
-                case "0": radioButton_NCSP2.Select(); break;
-                case "1": radioButton_RojoSP2.Select(); break;
-                case "2": radioButton_VerdeSP2.Select(); break;
-                case "3": radioButton_NaranjaSP2.Select(); break;
+                case "0": radioButton_NCSP2.Checked = true; break;
+                case "1": radioButton_RojoSP2.Checked = true; break;
+                case "2": radioButton_VerdeSP2.Checked = true; break;
+                case "3": radioButton_NaranjaSP2.Checked = true; break;
                 default: break;
             }
 
             maskedTextBoxSP3.Text = val_SP3;
-            if (SP3ONOFF == "0") { radioButton_SP3OFF.Select(); }
-            else { radioButton_SP3ON.Select(); }
+            if (SP3ONOFF == "0") { radioButton_SP3OFF.Checked = true; }
+            else { radioButton_SP3ON.Checked = true; }
 
-            if (SP3Modo == "0") { radioButton_HISP3.Select(); }
-            else { radioButton_LOSP3.Select(); }
+            if (SP3Modo == "0") { radioButton_HISP3.Checked = true; }
+            else { radioButton_LOSP3.Checked = true; }
 
-            if (ACTSP3 == "1") { radioButton_HISTSP3.Select(); }
-            else { radioButton_RETSP3.Select(); }
+            if (ACTSP3 == "1") { radioButton_HISTSP3.Checked = true; }
+            else { radioButton_RETSP3.Checked = true; }
 
             switch (ColorSP3)
             {
-                case "0": radioButton_NCSP3.Select(); break;
-                case "1": radioButton_RojoSP3.Select(); break;
-                case "2": radioButton_VerdeSP3.Select(); break;
-                case "3": radioButton_NaranjaSP3.Select(); break;
+                case "0": radioButton_NCSP3.Checked = true; break;
+                case "1": radioButton_RojoSP3.Checked = true; break;
+                case "2": radioButton_VerdeSP3.Checked = true; break;
+                case "3": radioButton_NaranjaSP3.Checked = true; break;
                 default: break;
             }
 
             maskedTextBoxSP4.Text = val_SP4;
-            if (SP4ONOFF == "0") { radioButton_SP4OFF.Select(); }
-            else { radioButton_SP4ON.Select(); }
+            if (SP4ONOFF == "0") { radioButton_SP4OFF.Checked = true; }
+            else { radioButton_SP4ON.Checked = true; }
 
-            if (SP4Modo == "0") { radioButton_HISP4.Select(); }
-            else {radioButton_LOSP4.Select();} ;
+            if (SP4Modo == "0") { radioButton_HISP4.Checked = true; }
+            else {radioButton_LOSP4.Checked = true;} ;
 
-            if (ACTSP4 == "1") { radioButton_HISTSP4.Select(); }
-            else { radioButton_RETSP4.Select(); }
+            if (ACTSP4 == "1") { radioButton_HISTSP4.Checked = true; }
+            else { radioButton_RETSP4.Checked = true; }
 
             switch (ColorSP4)
             {
-                case "0": radioButton_NCSP4.Select(); break;
-                case "1": radioButton_RojoSP4.Select(); break;
-                case "2": radioButton_VerdeSP4.Select(); break;
-                case "3": radioButton_NaranjaSP4.Select(); break;
+                case "0": radioButton_NCSP4.Checked = true; break;
+                case "1": radioButton_RojoSP4.Checked = true; break;
+                case "2": radioButton_VerdeSP4.Checked = true; break;
+                case "3": radioButton_NaranjaSP4.Checked = true; break;
                 default: break;
             }
         }
@@ -817,7 +817,7 @@ namespace MICRAE100
         private void Setpoints_Load(object sender, EventArgs e)
         {
             // The baseline snapshot is taken on Load, after the constructor has already filled the
-            // controls. Changes made by those Select() calls therefore do not count as edits.
+            // controls. Changes made while filling them therefore do not count as edits.
             Estado_Controles_Form estat_contr_form = new Estado_Controles_Form();
             Estado_Controles1 = estat_contr_form.Controles_Varios(this);
         }
