@@ -13,6 +13,7 @@ namespace DALROVEX
         /// </summary>
         string Estado_Controles1 = "";
         string Estado_Controles2 = "";
+        bool Guardado_OK = false;
 
         /// <summary>
         /// These fields are static, so every Entrada instance shares them. The constructor reloads
@@ -305,6 +306,7 @@ namespace DALROVEX
         private void buttonEnviaEntrada_Click(object sender, EventArgs e)
         {
             Guardar_Cambios();
+            if (!Guardado_OK) return;
 
             Estado_Controles_Form f = new Estado_Controles_Form();
             Estado_Controles1 = f.Controles_Varios(this);
@@ -647,6 +649,7 @@ namespace DALROVEX
         private void button_Guarda_Entr_Click(object sender, EventArgs e)
         {
             Guardar_Cambios();
+            if (!Guardado_OK) return;
 
             Estado_Controles_Form f = new Estado_Controles_Form();
             Estado_Controles1 = f.Controles_Varios(this);
@@ -665,8 +668,8 @@ namespace DALROVEX
         }
 
         /// <summary>
-        /// Asks to save only when the controls differ from the last snapshot. Whether the user
-        /// saves or declines, closing always goes ahead.
+        /// Asks to save only when the controls differ from the last snapshot. Closing goes ahead
+        /// unless the user chose to save and the save failed.
         /// </summary>
         private void Entrada_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -679,7 +682,7 @@ namespace DALROVEX
                 {
                     e.Cancel = true;
                     Guardar_Cambios();
-                    e.Cancel = false;
+                    e.Cancel = !Guardado_OK;
                 }
                 else
                     e.Cancel = false;
@@ -717,10 +720,12 @@ namespace DALROVEX
                 c.putOffset(offset);
 
                 Principal.Modifs_Application = true;
+                Guardado_OK = true;
             }
 
             catch
             {
+                Guardado_OK = false;
                 MessageBox.Show(Clase_Var_Static.Error_en_entrada_de_Datos.Item1, Clase_Var_Static.Error_en_entrada_de_Datos.Item2, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
