@@ -135,6 +135,15 @@ namespace DALROVEX.Tests
                 Assert.Equal("2101011", Bytes(4, 7));
                 Assert.Equal(";25", Bytes(132, 3));
                 Assert.True(Principal.Modifs_Application);
+
+                Campo<RadioButton>(f, "radioPt100").PerformClick();
+                Campo<Button>(f, "button_Guarda_Entr").PerformClick();
+                Assert.Equal("20", Bytes(4, 1) + Bytes(7, 1));   // Pt100: temperature, no thermocouple
+                Campo<TabControl>(f, "tabControlEntrada").SelectedIndex = 0;
+                f.radio10V.PerformClick();
+                Assert.True(f.radio10V.Checked);
+                Campo<Button>(f, "button_Guarda_Entr").PerformClick();
+                Assert.Equal("0", Bytes(4, 1));
                 f.Close();
             }
         }
@@ -363,6 +372,17 @@ namespace DALROVEX.Tests
                 Conectar(p, s, "Modbus RTU");
                 Assert.Equal("1", Bytes(152, 1));          // SP4 on, read back from the instrument
                 Assert.Equal(";0345", Bytes(176, 5));      // -345
+
+                using (Setpoints f = new Setpoints())
+                {
+                    f.Show();
+                    Campo<TextBox>(f, "textBoxValorSP1").Text = "";
+                    Assert.Equal(new[] { MELRINEX.Clase_Var_Static.Error_en_entrada_de_Datos.Item1 },
+                        Enviar(Campo<Button>(f, "button_Envia_Setpoints")));   // nothing is sent after the error
+                    Con_Dialogos(d => d.DialogResult = DialogResult.No, f.Close);
+                }
+                // An exception reply to the write (address, 0x90, code, CRC) is a failed write.
+                Assert.False(new MELRINEX.Clase_Control_Repuesta().Control_Repuesta_Escritura_Modbus("01-90-02-CD-C1"));
             }
         }
     }

@@ -40,6 +40,11 @@ namespace MICRAE100.Tests
                 Campo<RadioButton>(f, "radioButton_100mV").Checked = true;
                 Campo<Button>(f, "button_Guarda_Entrada").PerformClick();
                 Assert.Equal("23", Texto(4, 2));
+                Campo<RadioButton>(f, "radioButton_VDC").Checked = true;
+                Campo<RadioButton>(f, "radioButton_ADC").Checked = true;
+                Assert.True(Campo<RadioButton>(f, "radioButton_5A").Checked);  // the range saved is the one shown
+                Campo<Button>(f, "button_Guarda_Entrada").PerformClick();
+                Assert.Equal("20", Texto(4, 2));
                 Assert.True(Principal.Modifs_Application);
                 Assert.Empty(Respondiendo(DialogResult.No, () => f.Close()));
             }
@@ -207,6 +212,10 @@ namespace MICRAE100.Tests
                     {
                         f.Show();
                         Assert.Equal("1", Campo<TextBox>(f, "textBoxID").Text);
+                        Campo<TextBox>(f, "textBoxID").Text = "2x";
+                        Campo<Button>(f, "Button_OK").PerformClick();
+                        Assert.True(f.Visible);                         // letters are not an ID: the form stays open
+                        Assert.Equal(1, Clase_Comunicacions.ID);
                         Campo<TextBox>(f, "textBoxID").Text = "27";
                         Campo<Button>(f, "Button_OK").PerformClick();
                     }
