@@ -13,7 +13,6 @@ namespace DALROVEX
         /// </summary>
         string Estado_Controles1 = "";
         string Estado_Controles2 = "";
-        bool Guardado_OK = false;
 
         /// <summary>
         /// These fields are static, so every Entrada instance shares them. The constructor reloads
@@ -305,8 +304,7 @@ namespace DALROVEX
         /// </summary>
         private void buttonEnviaEntrada_Click(object sender, EventArgs e)
         {
-            Guardar_Cambios();
-            if (!Guardado_OK) return;
+            if (!Guardar_Cambios()) return;
 
             Estado_Controles_Form f = new Estado_Controles_Form();
             Estado_Controles1 = f.Controles_Varios(this);
@@ -648,8 +646,7 @@ namespace DALROVEX
 
         private void button_Guarda_Entr_Click(object sender, EventArgs e)
         {
-            Guardar_Cambios();
-            if (!Guardado_OK) return;
+            if (!Guardar_Cambios()) return;
 
             Estado_Controles_Form f = new Estado_Controles_Form();
             Estado_Controles1 = f.Controles_Varios(this);
@@ -681,8 +678,7 @@ namespace DALROVEX
                 if (MessageBox.Show(Clase_Var_Static.Guardar_configuración.Item1, Clase_Var_Static.Guardar_configuración.Item2, MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     e.Cancel = true;
-                    Guardar_Cambios();
-                    e.Cancel = !Guardado_OK;
+                    e.Cancel = !Guardar_Cambios();
                 }
                 else
                     e.Cancel = false;
@@ -702,9 +698,10 @@ namespace DALROVEX
         /// <summary>
         /// Writes every static field back through TractaConf, whichever input kind is selected, so
         /// values for the unused kinds are kept as they were loaded. If any put throws, the error
-        /// box is shown. A put that already ran before the exception is not undone.
+        /// box is shown and false is returned. A put that already ran before the exception is not
+        /// undone.
         /// </summary>
-        private void Guardar_Cambios()
+        private bool Guardar_Cambios()
         {
             TractaConf c = new TractaConf();
 
@@ -720,13 +717,13 @@ namespace DALROVEX
                 c.putOffset(offset);
 
                 Principal.Modifs_Application = true;
-                Guardado_OK = true;
+                return true;
             }
 
             catch
             {
-                Guardado_OK = false;
                 MessageBox.Show(Clase_Var_Static.Error_en_entrada_de_Datos.Item1, Clase_Var_Static.Error_en_entrada_de_Datos.Item2, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
         }
 

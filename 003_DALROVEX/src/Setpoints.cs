@@ -652,8 +652,7 @@ namespace DALROVEX
         private void button_Envia_Setpoints_Click(object sender, EventArgs e)
         {
             // Saves first so that the configuration sent below includes the edits on screen.
-            Guardar_Cambios();
-            if (!Guardado_OK) return;
+            if (!Guardar_Cambios()) return;
             Estado_Controles_Form EC = new Estado_Controles_Form();
             // A fresh snapshot after saving stops FormClosing from asking to save again.
             Estado_Controles1 = EC.Controles_Varios(this);
@@ -758,8 +757,7 @@ namespace DALROVEX
         
         private void button_Guarda_setp_Click(object sender, EventArgs e)
         {
-            Guardar_Cambios();
-            if (!Guardado_OK) return;
+            if (!Guardar_Cambios()) return;
             Estado_Controles_Form EC = new Estado_Controles_Form();
             Estado_Controles1 = EC.Controles_Varios(this);
         }
@@ -796,7 +794,6 @@ namespace DALROVEX
 
         string Estado_Controles1 = "";
         string Estado_Controles2 = "";
-        bool Guardado_OK = false;
 
         private void Setpoints_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -811,8 +808,7 @@ namespace DALROVEX
                 if (MessageBox.Show(Clase_Var_Static.Guardar_configuración.Item1, Clase_Var_Static.Guardar_configuración.Item2, MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     e.Cancel = true;
-                    Guardar_Cambios();
-                    e.Cancel = !Guardado_OK;
+                    e.Cancel = !Guardar_Cambios();
                 }
                 else e.Cancel = false;
             }
@@ -826,7 +822,7 @@ namespace DALROVEX
             Estado_Controles1 = EC.Controles_Varios(this);
         }
 
-        private void Guardar_Cambios()
+        private bool Guardar_Cambios()
         {
             TractaConf Tc = new TractaConf();
             Utils ut = new Utils();
@@ -886,14 +882,14 @@ namespace DALROVEX
 
                 // Reached only when every write above has succeeded.
                 Principal.Modifs_Application = true;
-                Guardado_OK = true;
+                return true;
             }
             catch
             {
-                Guardado_OK = false;
                 // Any exception skips the remaining writes. Writes made before it are not undone,
                 // and Modifs_Application is left unset.
                 MessageBox.Show(Clase_Var_Static.Error_en_entrada_de_Datos.Item1, Clase_Var_Static.Error_en_entrada_de_Datos.Item2, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
         }
 
