@@ -664,7 +664,7 @@ namespace LANDAREN
 
                     SetMaxMin = new byte[3];
 
-                    if (repuesta != null && repuesta.Length >= 3)
+                    if (repuesta.Length >= 3)
                     {
                         SetMaxMin[0] = repuesta[0];
                         SetMaxMin[1] = repuesta[1];
@@ -717,7 +717,7 @@ namespace LANDAREN
 
                     SetMaxMin = new byte[3];
 
-                    if (repuesta != null && repuesta.Length >= 3)
+                    if (repuesta.Length >= 3)
                     {
                         SetMaxMin[0] = repuesta[0];
                         SetMaxMin[1] = repuesta[1];

@@ -364,7 +364,7 @@ namespace MICRAE100
                     byte[] datos = c.envia_Comanda(comando);
 
                     byte[] vector_control = new byte[3];
-                    if (datos != null && datos.Length >= 3)
+                    if (datos.Length >= 3)
                     {
                         vector_control[0] = datos[0];
                         vector_control[1] = datos[1];
@@ -413,7 +413,7 @@ namespace MICRAE100
                     byte[] datos = c.envia_Comanda(comando);
 
                     byte[] vector_control = new byte[3];
-                    if (datos != null && datos.Length >= 3)
+                    if (datos.Length >= 3)
                     {
                         vector_control[0] = datos[0];
                         vector_control[1] = datos[1];
