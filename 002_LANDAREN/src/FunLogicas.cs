@@ -15,8 +15,8 @@ namespace LANDAREN
         private static int Flo2;
         private static int Flo3;
         /// <summary>
-        /// Fecha and SPFlog12 are never assigned here. Fecha is written as zero; SPFlog12 is not
-        /// written, since putSPFlog12's byte 169 is SP2's alarm colour.
+        /// Fecha is loaded from byte 200 and written back unchanged. SPFlog12 is never assigned
+        /// and not written, since putSPFlog12's byte 169 is SP2's alarm colour.
         /// </summary>
         private static int Fecha;
         private static int SPFlog12;
@@ -37,6 +37,7 @@ namespace LANDAREN
             Flo1 = instancia.getFlo1(configs);
             Flo2 = instancia.getFlo2(configs);
             Flo3 = instancia.getFlo3(configs);
+            Fecha = configs[200] - 48;
             // The whole stored value is shown, so 12 selects the list's item "12".
             this.comboBox_Flo1.Text = Flo1.ToString();
             this.comboBox_Flo2.Text = Flo2.ToString();

@@ -82,6 +82,7 @@ namespace LANDAREN.Tests
             conf[197] = (byte)('0' + 12);
             conf[198] = (byte)('0' + 15);
             conf[199] = (byte)'9';
+            conf[200] = (byte)'1';          // FechaSINO, which the form does not show
             Abrir<FunLogicas>(conf, f =>
             {
                 Assert.Equal("12", Control<ComboBox>(f, "comboBox_Flo1").Text);
@@ -95,6 +96,7 @@ namespace LANDAREN.Tests
             });
             Assert.Equal(new[] { (byte)('0' + 34), (byte)('0' + 15), (byte)'1' }, Principal.arrayConf.Skip(197).Take(3));
             Assert.Equal((byte)'3', Principal.arrayConf[169]);
+            Assert.Equal((byte)'1', Principal.arrayConf[200]);
             Assert.True(Principal.Modifs_Application);
         }
 
